@@ -1,0 +1,341 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using PMSToolkit;
+using System.Reflection;
+
+namespace XPMSToolkit
+{
+    public class SubmissionResult
+    {
+        public const string sEOL = "\r\n";
+        public const string sKeyNotFoundMessage = "Key not found in response.";
+        private IError m_errorImage;
+        private IDataItem m_result;
+
+        public SubmissionResult(IDataItem result, IError toolkitError)
+        {
+            m_result = result;
+            m_errorImage = null;
+            if (toolkitError != null)
+            {
+                m_errorImage = new ToolkitErrorImage(toolkitError, "");
+            }
+        }
+
+        public SubmissionResultType GetResultType()
+        {
+            if (m_errorImage == null)
+            {
+                return SubmissionResultType.Success;
+            }
+
+            string sErrorType = GetErrorType();
+            if (sErrorType == "103")
+            {
+                return SubmissionResultType.ValidationError;
+            }
+
+            if (sErrorType == "903")
+            {
+                return SubmissionResultType.HCAIException;
+            }
+
+            return SubmissionResultType.OtherError;
+        }
+
+        public string GetResultMessage()
+        {
+            if (m_errorImage == null)
+            {
+                return "";
+            }
+            else
+            {
+                return GetErrorMessage();
+            }
+        }
+
+
+
+        private string KeyAndValueMessage(Object keyObject, IDataItem item, string sKeyName)
+        {
+            PropertyInfo[] props = keyObject.GetType().GetProperties();
+            foreach (PropertyInfo prop in props)
+            {
+                if (prop.Name == sKeyName)
+                {
+                    string sKeyValue = prop.GetValue(keyObject, null).ToString();
+                    string sOutputValue = GetOutputValueForKey(sKeyValue, item);
+                    string sKeyValueMessage = ":\t" + sOutputValue + " : \"" + prop.Name + "\" : \"" + sKeyValue + "\"" + sEOL;
+                    return sKeyValueMessage;
+                }
+            }
+
+            return ":\t-- Key name not found in key set --      : \"" + sKeyName + "\"" + sEOL;
+        }
+
+        private string GetOutputValueForKey(string sKeyValue, IDataItem item)
+        {
+            string sResult;
+            try
+            {
+                string sValue = item.getValue(sKeyValue);
+                if (sValue == null)
+                {
+                    sResult = "**NULL**";
+                }
+                else
+                {
+                    sResult = '"' + sValue + '"';
+                }
+
+                sResult = sResult.PadRight(40);
+            }
+            catch (Exception e)
+            {
+                if (e.Message.StartsWith(sKeyNotFoundMessage))
+                {
+                    sResult = "-- Key not found in response. --";
+                    sResult = sResult.PadRight(40);
+                }
+                else
+                {
+                    sResult = "-- Exception thrown --";
+                    sResult = sResult.PadRight(40);
+                }
+            }
+
+            return sResult;
+        }
+
+
+
+        private string GetErrorMessage()
+        {
+            string sMsg = "";
+            string sTrailer = "";
+            if (m_errorImage == null)
+            {
+                throw new ApplicationException("There is no error message for this result since no error occurred.");
+            }
+
+            if (m_errorImage.getErrorType().Length != 3)
+            {
+                sTrailer = String.Format(sEOL + "- - - - -" + sEOL + "Wrong error code string returned from server (\"{0}\") - code should be three characters long.", m_errorImage.getErrorType());
+            }
+
+            string sExceptionType = ErrorTypeCode.Message(GetErrorType());
+            switch (GetErrorType())
+            {
+                case "101":
+                case "102":
+                case "104":
+                case "106":
+                case "107":
+                case "108":
+                case "109":
+                case "111":
+                case "112":
+                case "113":
+                case "114":
+                case "115":
+                case "901":
+                case "902":
+                case "202":
+                case "203":
+                    sMsg = sExceptionType;
+                    break;
+
+                case "903":
+                    sMsg = String.Format(sExceptionType + "Internal exception message: '{0}'.", m_errorImage.getErrorDescription());
+                    break;
+
+                case "103":
+                    sMsg = GetValidationErrors();
+                    break;
+
+                case "201":
+                    sMsg = String.Format(sExceptionType + "  " + sEOL + sEOL + "Inner Exception Message: \"{0}\".", m_errorImage.getErrorDescription());
+                    break;
+
+                default:
+                    sMsg = String.Format(sExceptionType + sEOL + "(Error Code: '{0}';  Internal Error Description: '{1}'.", m_errorImage.getValidationErrorCode(), m_errorImage.getErrorDescription());
+                    break;
+            }
+
+            return sMsg + sTrailer;
+        }
+
+        private string GetErrorType()
+        {
+            if (m_errorImage == null)
+            {
+                throw new ApplicationException("Tried to get the Error Type when no error was defined");
+            }
+
+            string sErrorType = m_errorImage.getErrorType();
+
+            if (sErrorType.Length == 1)
+            {
+                sErrorType = "00" + sErrorType;
+            }
+
+            return sErrorType;
+        }
+
+        private string GetValidationErrors()
+        {
+            string sMsg = "The submitted document had data validation errors.";
+            long n = m_errorImage.getValidationErrorCode();
+            if (RightmostBitIsSet(n))
+            {
+                List<ToolkitErrorDescription> the_list = m_errorImage.getErrorList();
+                foreach (ToolkitErrorDescription ted in the_list)
+                {
+                    sMsg += sEOL + ted.Description + "  Key: \"" + ted.Key + "\"";
+                }
+            }
+
+            n = ShiftRight(n);
+            if (RightmostBitIsSet(n))
+            {
+                sMsg = AppendMessages(sMsg, LineItemType.Injury);
+            }
+
+            n = ShiftRight(n);
+            if (RightmostBitIsSet(n))
+            {
+                sMsg = AppendMessages(sMsg, LineItemType.GS18);
+            }
+
+            n = ShiftRight(n);
+            if (RightmostBitIsSet(n))
+            {
+                sMsg = AppendMessages(sMsg, LineItemType.SessionHeader);
+            }
+
+            n = ShiftRight(n);
+            if (RightmostBitIsSet(n))
+            {
+                sMsg = AppendMessages(sMsg, LineItemType.Session);
+            }
+
+            n = ShiftRight(n);
+            if (RightmostBitIsSet(n))
+            {
+                sMsg = AppendMessages(sMsg, LineItemType.GS21B);
+            }
+
+            n = ShiftRight(n);
+            if (RightmostBitIsSet(n))
+            {
+                sMsg = AppendMessages(sMsg, LineItemType.RenderedGoodsAndServices);
+            }
+
+            n = ShiftRight(n);
+            if (RightmostBitIsSet(n))
+            {
+                sMsg = AppendMessages(sMsg, LineItemType.PAFReimbursableExpense);
+            }
+
+            n = ShiftRight(n);
+            if (RightmostBitIsSet(n))
+            {
+                sMsg = AppendMessages(sMsg, LineItemType.OtherReimbursableExpense);
+            }
+
+            n = ShiftRight(n);
+            if (RightmostBitIsSet(n))
+            {
+                sMsg = AppendMessages(sMsg, LineItemType.GS22);
+            }
+
+            n = ShiftRight(n);
+            if (RightmostBitIsSet(n))
+            {
+                sMsg = AppendMessages(sMsg, LineItemType.PAFPreApproveServices);
+            }
+
+            n = ShiftRight(n);
+            if (RightmostBitIsSet(n))
+            {
+                sMsg = AppendMessages(sMsg, LineItemType.OtherGoodsAndServices);
+            }
+
+            return sMsg;
+        }
+
+        private string AppendMessages(string sMsg, LineItemType nLineItemType)
+        {
+            List<ToolkitErrorDescription> the_list = m_errorImage.getLineItemErrorList(nLineItemType);
+
+            foreach (ToolkitErrorDescription ted in the_list)
+            {
+                if (!ted.IsForLineItem())
+                {
+                    throw new ApplicationException("There should only be line-item errors in SubmissionResult::AppendMessages()");
+                }
+
+                sMsg = sMsg + String.Format(sEOL + "{0} Line Item #{1} - {2}  Key: {3}", Name(nLineItemType), ted.GetLineItemIndex(), ted.Description, ted.Key);
+            }
+
+            return sMsg;
+        }
+
+        private string Name(LineItemType nLineItemType)
+        {
+            switch (nLineItemType)
+            {
+                case LineItemType.Activity:
+                    return "Activity";
+                case LineItemType.Branch:
+                    return "Branch";
+                case LineItemType.Document:
+                    return "Document";
+                case LineItemType.GS18:
+                    return "GS18";
+                case LineItemType.GS21B:
+                    return "GS21B";
+                case LineItemType.GS22:
+                    return "GS22";
+                case LineItemType.GS9:
+                    return "GS9";
+                case LineItemType.Injury:
+                    return "Injury";
+                case LineItemType.Insurer:
+                    return "Insurer";
+                case LineItemType.PAFPreApproveServices:
+                    return "PAF";
+                case LineItemType.PAFReimbursableExpense:
+                    return "PAF Reimbursable";
+                case LineItemType.Provider:
+                    return "Provider";
+                case LineItemType.RenderedGoodsAndServices:
+                    return "Rendered GS";
+                case LineItemType.Registration:
+                    return "Registration";
+                case LineItemType.SessionHeader:
+                    return "Session Header";
+                case LineItemType.Session:
+                    return "Session";
+                case LineItemType.OtherReimbursableExpense:
+                    return "Other Reimbursable";
+                case LineItemType.OtherGoodsAndServices:
+                    return "Other GS";                
+                default:
+                    return "";
+            }
+        }
+
+        private bool RightmostBitIsSet(long n)
+        {
+            return (1 == (n - ((n / 2) * 2)));
+        }
+
+        private long ShiftRight(long n)
+        {
+            return n / 2;
+        }
+    }
+}

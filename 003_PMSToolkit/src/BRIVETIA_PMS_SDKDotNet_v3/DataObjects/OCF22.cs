@@ -1,0 +1,28 @@
+using System;
+
+namespace PMSToolkit.DataObjects
+{
+    /// <summary>
+    /// Document Object for OCF22.
+    /// </summary>
+    internal class OCF22 : Document
+    {
+        public OCF22()
+		{
+			OCF22Keys Keys = new OCF22Keys();
+			this.addPrivateDatum(Keys.BRIVETIA_Document_Type, "OCF22");
+        }
+
+        public override bool isValidLineItemType(LineItemType lineItemType)
+        {
+            if (lineItemType == LineItemType.GS22LineItem)
+            {
+                return true;
+            }
+            else
+            {
+                return base.isValidLineItemType(lineItemType);
+            }
+        }
+	}
+}

@@ -1,0 +1,10 @@
+namespace PMSToolkit.DataObjects
+{
+    internal class BranchLineItem : BaseLineItem
+    {
+        public BranchLineItem()
+        {
+            m_lineItemType = LineItemType.BranchLineItem;
+        }
+    }
+}

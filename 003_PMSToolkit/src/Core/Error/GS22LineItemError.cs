@@ -1,0 +1,10 @@
+namespace PMSToolkit.ToolkitError
+{
+    class GS22LineItemError : BaseLineItemError
+    {
+        public override LineItemType getLineItemType()
+        {
+            return LineItemType.GS22LineItem;
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace PMSToolkit.ToolkitError
+{
+    class OtherReimbursableLineItemError : BaseLineItemError
+    {
+        public override LineItemType getLineItemType()
+        {
+            return LineItemType.GS21COtherReimbursableLineItem;
+        }
+    }
+}

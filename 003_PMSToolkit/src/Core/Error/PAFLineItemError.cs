@@ -1,0 +1,10 @@
+namespace PMSToolkit.ToolkitError
+{
+    class PAFLineItemError : BaseLineItemError
+    {
+        public override LineItemType getLineItemType()
+        {
+            return LineItemType.GS23PAFLineItem;
+        }
+    }
+}

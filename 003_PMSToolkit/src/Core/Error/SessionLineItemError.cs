@@ -1,0 +1,10 @@
+namespace PMSToolkit.ToolkitError
+{
+    class SessionLineItemError : BaseLineItemError
+    {
+        public override LineItemType getLineItemType()
+        {
+            return LineItemType.GS18SessionLineItem;
+        }
+    }
+}

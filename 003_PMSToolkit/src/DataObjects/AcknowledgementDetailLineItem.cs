@@ -1,0 +1,9 @@
+using System.Xml.Serialization;
+
+namespace PMSToolkit.DataObjects
+{
+    public class AcknowledgementDetailLineItem : XmlDataItem
+    {
+        public AcknowledgementDetailLineItem() : base() { }
+    }
+}

@@ -1,0 +1,9 @@
+using System.Xml.Serialization;
+
+namespace PMSToolkit.DataObjects
+{
+    class ActivityLineItem : XmlDataItem
+    {
+        public ActivityLineItem() : base() { }
+    }
+}

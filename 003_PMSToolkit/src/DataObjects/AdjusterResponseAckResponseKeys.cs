@@ -1,0 +1,6 @@
+namespace PMSToolkit.DataObjects
+{
+    public class AdjusterResponseAckResponseKeys
+    {
+    }
+}

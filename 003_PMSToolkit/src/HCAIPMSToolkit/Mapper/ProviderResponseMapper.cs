@@ -1,0 +1,26 @@
+using System;
+using System.Xml;
+using PMSToolkit.DataObjects;
+using PMSToolkit.ToolkitError;
+using PMSToolkit.Transformer;
+
+namespace PMSToolkit.Mapper
+{
+    class ProviderResponseMapper : BaseMapper
+    {
+        public override IDataItem transform(IDataItem data)
+        {
+            PMSResponseKeys pmsResponseKeys = new PMSResponseKeys();         
+            String responseXml = data.getValue(pmsResponseKeys.PMSResponseMessageKey);
+
+            XmlDocument resDoc = new XmlDocument();
+            resDoc.LoadXml(responseXml);
+
+            String responseXPath = resDoc.InnerXml;
+
+            ResponseMessage responseMessage = new ResponseMessage();
+            responseMessage.addValue(pmsResponseKeys.PMSResponseMessageKey, responseXPath);
+            return responseMessage;
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+
+namespace PMSToolkit.DataObjects
+{
+    public class OCF18NonSessionAdjusterResponseResponseLineItemKeys : AdjusterResponseResponseLineItemKeys
+    {
+        public String OCF18_ProposedGoodsAndServices_NonSessionGoodsAndServices_Items_Item_Approved_PMSGSKey { get { return base.Item_Approved_PMSGSKey; } }
+        public String OCF18_ProposedGoodsAndServices_NonSessionGoodsAndServices_Items_Item_Approved_GST { get { return base.Item_Approved_GST; } }
+        public String OCF18_ProposedGoodsAndServices_NonSessionGoodsAndServices_Items_Item_Approved_PST { get { return base.Item_Approved_PST; } }
+        public String OCF18_ProposedGoodsAndServices_NonSessionGoodsAndServices_Items_Item_Approved_LineCost { get { return base.Item_Approved_LineCost; } }
+        public String OCF18_ProposedGoodsAndServices_NonSessionGoodsAndServices_Items_Item_Approved_Count { get { return base.Item_Approved_Count; } }
+        public String OCF18_ProposedGoodsAndServices_NonSessionGoodsAndServices_Items_Item_Approved_TotalLineCost { get { return base.Item_Approved_TotalLineCost; } }
+        public String OCF18_ProposedGoodsAndServices_NonSessionGoodsAndServices_Items_Item_Approved_ReasonCodeGroup_ReasonCode { get { return base.Item_Approved_ReasonCodeGroup_ReasonCode; } }
+        public String OCF18_ProposedGoodsAndServices_NonSessionGoodsAndServices_Items_Item_Approved_ReasonCodeGroup_ReasonCodeDesc { get { return base.Item_Approved_ReasonCodeGroup_ReasonCodeDesc; } }
+        public String OCF18_ProposedGoodsAndServices_NonSessionGoodsAndServices_Items_Item_Approved_ReasonCodeGroup_OtherReasonCodeDesc { get { return base.Item_Approved_ReasonCodeGroup_OtherReasonCodeDesc; } }
+    }
+
+}

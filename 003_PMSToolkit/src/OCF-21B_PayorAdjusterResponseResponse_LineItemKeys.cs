@@ -1,0 +1,15 @@
+using System;
+
+namespace PMSToolkit.DataObjects
+{
+    public class OCF21BAdjusterResponseResponseLineItemKeys : AdjusterResponseResponseLineItemKeys
+    {
+        public String OCF21B_ReimbursableGoodsAndServices_Items_Item_Approved_PMSGSKey { get { return base.Item_Approved_PMSGSKey; } }
+        public String OCF21B_ReimbursableGoodsAndServices_Items_Item_Approved_GST { get { return base.Item_Approved_GST; } }
+        public String OCF21B_ReimbursableGoodsAndServices_Items_Item_Approved_PST { get { return base.Item_Approved_PST; } }
+        public String OCF21B_ReimbursableGoodsAndServices_Items_Item_Approved_LineCost { get { return base.Item_Approved_LineCost; } }
+        public String OCF21B_ReimbursableGoodsAndServices_Items_Item_Approved_ReasonCodeGroup_ReasonCode { get { return base.Item_Approved_ReasonCodeGroup_ReasonCode; } }
+        public String OCF21B_ReimbursableGoodsAndServices_Items_Item_Approved_ReasonCodeGroup_ReasonCodeDesc { get { return base.Item_Approved_ReasonCodeGroup_ReasonCodeDesc; } }
+        public String OCF21B_ReimbursableGoodsAndServices_Items_Item_Approved_ReasonCodeGroup_OtherReasonCodeDesc { get { return base.Item_Approved_ReasonCodeGroup_OtherReasonCodeDesc; } }
+}
+}

@@ -1,0 +1,7 @@
+namespace PMSToolkit.DataObjects
+{
+    public class PMSResponseKeys
+    {
+        public string PMSResponseMessageKey { get { return "message"; } }
+    }
+}

@@ -1,0 +1,7 @@
+namespace PMSToolkit.Mapper
+{
+    interface IMapper
+    {
+        PMSToolkit.IDataItem transform(PMSToolkit.IDataItem data);
+    }
+}

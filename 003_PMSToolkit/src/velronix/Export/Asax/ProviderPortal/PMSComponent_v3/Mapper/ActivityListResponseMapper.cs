@@ -1,0 +1,23 @@
+using System.Xml;
+
+namespace PMSToolkit.Mapper
+{
+	/// <summary>
+	/// Summary description for ActivityListResponseMapper.
+	/// </summary>
+	internal class ActivityListResponseMapper : BaseXmlMapper
+	{
+		public override IDataItem transform(IDataItem data)
+		{
+			PMSToolkit.DataObjects.PMSResponseKeys m_pmsKeys = new PMSToolkit.DataObjects.PMSResponseKeys();
+			string responseXml = data.getValue(m_pmsKeys.PMSResponseMessageKey);
+			XmlDocument doc = new XmlDocument();
+			doc.LoadXml(responseXml);
+
+			PMSToolkit.DataObjects.ActivityList responseData = new PMSToolkit.DataObjects.ActivityList();
+			responseData.Xmn = doc;
+			
+			return (IDataItem)responseData;
+		}
+	}
+}
