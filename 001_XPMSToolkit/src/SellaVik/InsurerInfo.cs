@@ -29,7 +29,7 @@ namespace XPMSToolkit {
                 insurerInfo = _toolkit.insurerList(username, password);
 
                 if (insurerInfo != null) {
-                    insurerList = insurerInfo.getList(LineItemType.INSURER);
+                    insurerList = insurerInfo.getList(LineItemType.InsurerLineItem);
                     count = insurerList.Count;
                     errorType = "000";
                 } else {
@@ -60,7 +60,7 @@ namespace XPMSToolkit {
             string InsurerBranchList = "";
             IDataItem insurer = (IDataItem)insurerList[index];
             if (insurer != null) {
-                IList branchList = insurer.getList(LineItemType.BRANCH);
+                IList branchList = insurer.getList(LineItemType.BranchLineItem);
                 BranchLineItemKeys branch_keys = new BranchLineItemKeys();
                 for (int i = 0; i < branchList.Count; i++) {
                     IDataItem branch = (IDataItem)branchList[i];
@@ -87,7 +87,7 @@ namespace XPMSToolkit {
                     InsurerLineItemKeys Insurer_Keys = new InsurerLineItemKeys();
                     string sInsurer = "\"" + insurer.getValue(Insurer_Keys.Insurer_ID) + "\",\"" + insurer.getValue(Insurer_Keys.Insurer_Name) + "\",\"" + insurer.getValue(Insurer_Keys.Insurer_Status) + "\",";
 
-                    IList branchList = insurer.getList(LineItemType.BRANCH);
+                    IList branchList = insurer.getList(LineItemType.BranchLineItem);
                     BranchLineItemKeys branch_keys = new BranchLineItemKeys();
                     for (int i = 0; i < branchList.Count; i++) {
                         IDataItem branch = (IDataItem)branchList[i];
@@ -130,7 +130,7 @@ namespace XPMSToolkit {
                     insurers.WriteAttributeString("Name", insurerName);
                     insurers.WriteAttributeString("Status", insurerStatus);
 
-                    IList branchList = insurer.getList(LineItemType.BRANCH);
+                    IList branchList = insurer.getList(LineItemType.BranchLineItem);
                     BranchLineItemKeys Branch_Key = new BranchLineItemKeys();
 
                     for (int i = 0; i < branchList.Count; i++) {

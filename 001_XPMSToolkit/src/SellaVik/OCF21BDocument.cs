@@ -196,7 +196,7 @@ namespace XPMSToolkit {
         public void addGoodsAndServices(string pmsGSKey, string code, string description, string attribute, string providerRegistryID, string occupation, string quantity, string measure, string dateOfService, string GST, string PST, string lineCost) {
             GS21BLineItemKeys keys = new GS21BLineItemKeys();
 
-            IDataItem newItem = newLineItem(LineItemType.ReimbursableGoods, null);
+            IDataItem newItem = newLineItem(LineItemType.GS21BLineItem, null);
             newItem.addValue(keys.OCF21B_ReimbursableGoodsAndServices_Items_Item_Estimated_PMSGSKey, pmsGSKey);
             newItem.addValue(keys.OCF21B_ReimbursableGoodsAndServices_Items_Item_Code, code);
             newItem.addValue(keys.OCF21B_ReimbursableGoodsAndServices_Items_Item_Description, description);

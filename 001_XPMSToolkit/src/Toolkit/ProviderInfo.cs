@@ -25,7 +25,7 @@ namespace XPMSToolkit
             if (facilityItem != null)
             {
                 ProviderLineItemKeys pk = new ProviderLineItemKeys();
-                IList providerItems = facilityItem.getList(LineItemType.Provider);
+                IList providerItems = facilityItem.getList(LineItemType.ProviderLineItem);
 
                 for (int i = 0; i < providerItems.Count; i++)
                 {
@@ -50,7 +50,7 @@ namespace XPMSToolkit
         {
             string rv = "";
             ProviderLineItemKeys pk = new ProviderLineItemKeys();
-            IList providerItems = facilityItem.getList(LineItemType.Provider);
+            IList providerItems = facilityItem.getList(LineItemType.ProviderLineItem);
 
             for (int i = 0; i < providerItems.Count; i++)
             {
@@ -77,7 +77,7 @@ namespace XPMSToolkit
             if (facilityItem != null)
             {
                 ProviderLineItemKeys pk = new ProviderLineItemKeys();
-                IList providerItems = facilityItem.getList(LineItemType.Provider);
+                IList providerItems = facilityItem.getList(LineItemType.ProviderLineItem);
 
                 if (providerItems.Count > 0)
                 {

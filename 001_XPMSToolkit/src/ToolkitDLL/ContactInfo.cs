@@ -77,10 +77,10 @@ namespace XPMSToolkit
             IDataItem rv = null;
             if (facilityInfo != null)
             {
-                IList facilityItems = facilityInfo.getList(LineItemType.Facility);
+                IList facilityItems = facilityInfo.getList(LineItemType.FacilityLineItem);
                 if (facilityItems.Count == 0)
                 {
-                    facilityItems = facilityInfo.getList(LineItemType.Facility); //invoke a second time to fix PMS timing issue
+                    facilityItems = facilityInfo.getList(LineItemType.FacilityLineItem); //invoke a second time to fix PMS timing issue
                 }
                 FacilityKeys fk = new FacilityKeys();
                 if (facilityItems.Count > 0)

@@ -214,7 +214,7 @@ namespace XPMSToolkit
                                             string estimatedFee)
         {
             PAFLineItemKeys lkeys = new PAFLineItemKeys();
-            IDataItem li = newLineItem(LineItemType.PAFPreApproveServices);
+            IDataItem li = newLineItem(LineItemType.GS23PAFLineItem);
             li.addValue(lkeys.OCF23_PAFPreApproveServices_OtherPreApprovedServices_Item_PMSGSKey, pmsGSKey);
             li.addValue(lkeys.OCF23_PAFPreApproveServices_OtherPreApprovedServices_Item_Code, code);
             li.addValue(lkeys.OCF23_PAFPreApproveServices_OtherPreApprovedServices_Item_Attribute, attribute);
@@ -233,7 +233,7 @@ namespace XPMSToolkit
                                             string lineCost)
         {
             OtherGSLineItemKeys lkeys = new OtherGSLineItemKeys();            
-            IDataItem li = newLineItem(LineItemType.OtherGoodsAndServices);
+            IDataItem li = newLineItem(LineItemType.GS23OtherGSLineItem);
             li.addValue(lkeys.OCF23_OtherGoodsAndServices_Items_Item_Estimated_PMSGSKey, pmsGSKey);
             li.addValue(lkeys.OCF23_OtherGoodsAndServices_Items_Item_Code, code);
             li.addValue(lkeys.OCF23_OtherGoodsAndServices_Items_Item_Description, description);

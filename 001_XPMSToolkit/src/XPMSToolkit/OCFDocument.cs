@@ -85,7 +85,7 @@ namespace XPMSToolkit
 
         public void addDocumentInjuryCode(string key, string value)
         {
-            IDataItem li = newLineItem(LineItemType.Injury); 
+            IDataItem li = newLineItem(LineItemType.InjuryLineItem); 
             li.addValue(key, getUnescapedValue(value));
             addLineItem(li);
         }

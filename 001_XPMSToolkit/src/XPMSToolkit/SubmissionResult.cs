@@ -190,7 +190,7 @@ namespace XPMSToolkit
             long n = m_errorImage.getValidationErrorCode();
             if (RightmostBitIsSet(n))
             {
-                List<ToolkitErrorDescription> the_list = m_errorImage.getErrorList();
+                System.Collections.IList the_list = m_errorImage.getErrorList();
                 foreach (ToolkitErrorDescription ted in the_list)
                 {
                     sMsg += sEOL + ted.Description + "  Key: \"" + ted.Key + "\"";
@@ -200,67 +200,67 @@ namespace XPMSToolkit
             n = ShiftRight(n);
             if (RightmostBitIsSet(n))
             {
-                sMsg = AppendMessages(sMsg, LineItemType.Injury);
+                sMsg = AppendMessages(sMsg, LineItemType.InjuryLineItem);
             }
 
             n = ShiftRight(n);
             if (RightmostBitIsSet(n))
             {
-                sMsg = AppendMessages(sMsg, LineItemType.GS18);
+                sMsg = AppendMessages(sMsg, LineItemType.GS18LineItem);
             }
 
             n = ShiftRight(n);
             if (RightmostBitIsSet(n))
             {
-                sMsg = AppendMessages(sMsg, LineItemType.SessionHeader);
+                sMsg = AppendMessages(sMsg, LineItemType.GS18SessionHeaderLineItem);
             }
 
             n = ShiftRight(n);
             if (RightmostBitIsSet(n))
             {
-                sMsg = AppendMessages(sMsg, LineItemType.Session);
+                sMsg = AppendMessages(sMsg, LineItemType.GS18SessionLineItem);
             }
 
             n = ShiftRight(n);
             if (RightmostBitIsSet(n))
             {
-                sMsg = AppendMessages(sMsg, LineItemType.GS21B);
+                sMsg = AppendMessages(sMsg, LineItemType.GS21BLineItem);
             }
 
             n = ShiftRight(n);
             if (RightmostBitIsSet(n))
             {
-                sMsg = AppendMessages(sMsg, LineItemType.RenderedGoodsAndServices);
+                sMsg = AppendMessages(sMsg, LineItemType.GS21CRenderedGSLineItem);
             }
 
             n = ShiftRight(n);
             if (RightmostBitIsSet(n))
             {
-                sMsg = AppendMessages(sMsg, LineItemType.PAFReimbursableExpense);
+                sMsg = AppendMessages(sMsg, LineItemType.GS21CPAFReimbursableLineItem);
             }
 
             n = ShiftRight(n);
             if (RightmostBitIsSet(n))
             {
-                sMsg = AppendMessages(sMsg, LineItemType.OtherReimbursableExpense);
+                sMsg = AppendMessages(sMsg, LineItemType.GS21COtherReimbursableLineItem);
             }
 
             n = ShiftRight(n);
             if (RightmostBitIsSet(n))
             {
-                sMsg = AppendMessages(sMsg, LineItemType.GS22);
+                sMsg = AppendMessages(sMsg, LineItemType.GS22LineItem);
             }
 
             n = ShiftRight(n);
             if (RightmostBitIsSet(n))
             {
-                sMsg = AppendMessages(sMsg, LineItemType.PAFPreApproveServices);
+                sMsg = AppendMessages(sMsg, LineItemType.GS23PAFLineItem);
             }
 
             n = ShiftRight(n);
             if (RightmostBitIsSet(n))
             {
-                sMsg = AppendMessages(sMsg, LineItemType.OtherGoodsAndServices);
+                sMsg = AppendMessages(sMsg, LineItemType.GS23OtherGSLineItem);
             }
 
             return sMsg;
@@ -268,7 +268,7 @@ namespace XPMSToolkit
 
         private string AppendMessages(string sMsg, LineItemType nLineItemType)
         {
-            List<ToolkitErrorDescription> the_list = m_errorImage.getLineItemErrorList(nLineItemType);
+            System.Collections.IList the_list = m_errorImage.getLineItemErrorList(nLineItemType);
 
             foreach (ToolkitErrorDescription ted in the_list)
             {
@@ -287,41 +287,41 @@ namespace XPMSToolkit
         {
             switch (nLineItemType)
             {
-                case LineItemType.Activity:
+                case LineItemType.ActivityLineItem:
                     return "Activity";
-                case LineItemType.Branch:
+                case LineItemType.BranchLineItem:
                     return "Branch";
                 case LineItemType.Document:
                     return "Document";
-                case LineItemType.GS18:
+                case LineItemType.GS18LineItem:
                     return "GS18";
-                case LineItemType.GS21B:
+                case LineItemType.GS21BLineItem:
                     return "GS21B";
-                case LineItemType.GS22:
+                case LineItemType.GS22LineItem:
                     return "GS22";
-                case LineItemType.GS9:
+                case LineItemType.GS9LineItem:
                     return "GS9";
-                case LineItemType.Injury:
+                case LineItemType.InjuryLineItem:
                     return "Injury";
-                case LineItemType.Insurer:
+                case LineItemType.InsurerLineItem:
                     return "Insurer";
-                case LineItemType.PAFPreApproveServices:
+                case LineItemType.GS23PAFLineItem:
                     return "PAF";
-                case LineItemType.PAFReimbursableExpense:
+                case LineItemType.GS21CPAFReimbursableLineItem:
                     return "PAF Reimbursable";
-                case LineItemType.Provider:
+                case LineItemType.ProviderLineItem:
                     return "Provider";
-                case LineItemType.RenderedGoodsAndServices:
+                case LineItemType.GS21CRenderedGSLineItem:
                     return "Rendered GS";
-                case LineItemType.Registration:
+                case LineItemType.RegistrationLineItem:
                     return "Registration";
-                case LineItemType.SessionHeader:
+                case LineItemType.GS18SessionHeaderLineItem:
                     return "Session Header";
-                case LineItemType.Session:
+                case LineItemType.GS18SessionLineItem:
                     return "Session";
-                case LineItemType.OtherReimbursableExpense:
+                case LineItemType.GS21COtherReimbursableLineItem:
                     return "Other Reimbursable";
-                case LineItemType.OtherGoodsAndServices:
+                case LineItemType.GS23OtherGSLineItem:
                     return "Other GS";                
                 default:
                     return "";

@@ -460,13 +460,13 @@ namespace PMSToolkit
                             errorObject.setErrorDescription(GetExceptionMessages(e));
                             break;
                         }
-                    case ToolkitExceptionCode.nInvalidApplicationArgument:
+                    case ToolkitExceptionCode.nBlankUserName:
                         {
                             errorObject.setErrorType("202");
                             errorObject.setErrorDescription(e.Message);
                             break;
                         }
-                    case ToolkitExceptionCode.nInvalidInputData:
+                    case ToolkitExceptionCode.nBlankPassword:
                         {
                             errorObject.setErrorType("203");
                             errorObject.setErrorDescription(e.Message);
@@ -569,13 +569,13 @@ namespace PMSToolkit
                             errorObject.setErrorDescription(GetExceptionMessages(e));
                             break;
                         }
-                    case ToolkitExceptionCode.nInvalidApplicationArgument:
+                    case ToolkitExceptionCode.nBlankUserName:
                         {
                             errorObject.setErrorType("202");
                             errorObject.setErrorDescription(e.Message);
                             break;
                         }
-                    case ToolkitExceptionCode.nInvalidInputData:
+                    case ToolkitExceptionCode.nBlankPassword:
                         {
                             errorObject.setErrorType("203");
                             errorObject.setErrorDescription(e.Message);

@@ -211,14 +211,14 @@ namespace PMSToolkit.DataObjects
         {
             OCF9Keys myKeys = new OCF9Keys();
 
-            addPrivateDatum(myKeys.BRIVETIA_Document_Type, "OCF9");
+            addPrivateDatum(myKeys.HCAI_Document_Type, "OCF9");
         }
     }
 
 	[Serializable()]
     public class OCF9Keys
     {
-        public string BRIVETIA_Document_Type { get { return "BRIVETIA_Document_Type"; } }
+        public string HCAI_Document_Type { get { return "HCAI_Document_Type"; } }
     }
 }
 namespace PMSToolkit.DataObjects

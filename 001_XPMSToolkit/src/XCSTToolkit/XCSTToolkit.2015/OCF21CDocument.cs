@@ -291,7 +291,7 @@ namespace XPMSToolkit
             string occupation, string quantity, string measure, string dateOfService)
         {
             RenderedGSLineItemKeys renderedGSLineItemKeys = new RenderedGSLineItemKeys();
-            IDataItem lineItem = newLineItem(LineItemType.RenderedGSLineItem);
+            IDataItem lineItem = newLineItem(LineItemType.GS21CRenderedGSLineItem);
             lineItem.addValue(renderedGSLineItemKeys.OCF21C_RenderedGoodsAndServices_Items_Item_PMSGSKey, pmsGSKey);
             lineItem.addValue(renderedGSLineItemKeys.OCF21C_RenderedGoodsAndServices_Items_Item_Code, code);
             lineItem.addValue(renderedGSLineItemKeys.OCF21C_RenderedGoodsAndServices_Items_Item_Description, description);
@@ -324,7 +324,7 @@ namespace XPMSToolkit
             string secondaryProviderOccupation2)
         {
             PAFReimbursableLineItemKeys pafReimbursableLineItemKeys = new PAFReimbursableLineItemKeys();
-            IDataItem lineItem = newLineItem(LineItemType.PAFReimbursableLineItem);
+            IDataItem lineItem = newLineItem(LineItemType.GS21CPAFReimbursableLineItem);
             lineItem.addValue(pafReimbursableLineItemKeys.OCF21C_PAFReimbursableFees_Items_Item_FirstDateOfService, firstServiceDate);
             lineItem.addValue(pafReimbursableLineItemKeys.OCF21C_PAFReimbursableFees_Items_Item_Estimated_PMSGSKey, pmsGSKey);
             lineItem.addValue(pafReimbursableLineItemKeys.OCF21C_PAFReimbursableFees_Items_Item_Code, code);
@@ -338,13 +338,13 @@ namespace XPMSToolkit
                 if (secondaryProviderRegistryID1 != null)
                 {
                     GS21CPAFSecondaryProviderProfessionLineItemKeys gS21CPAFSecondaryProviderProfessionLineItemKeys = new GS21CPAFSecondaryProviderProfessionLineItemKeys();
-                    IDataItem secondaryProvider1LineItem = lineItem.newLineItem(LineItemType.GS21CPAFSecondaryProviderProfessionLineItem);
+                    IDataItem secondaryProvider1LineItem = lineItem.newLineItem(LineItemType.PAFSecondaryProviderProfessionLineItem);
                     secondaryProvider1LineItem.addValue(gS21CPAFSecondaryProviderProfessionLineItemKeys.OCF21C_PAFReimbursableFees_Items_Item_SecondaryProviderData_Providers_Provider_ProviderReference_ProviderRegistryID, secondaryProviderRegistryID1);
                     secondaryProvider1LineItem.addValue(gS21CPAFSecondaryProviderProfessionLineItemKeys.OCF21C_PAFReimbursableFees_Items_Item_SecondaryProviderData_Providers_Provider_ProviderReference_Occupation, secondaryProviderOccupation1);
                     lineItem.addLineItem(secondaryProvider1LineItem);
                     if (!string.IsNullOrEmpty(secondaryProviderRegistryID2) && (secondaryProviderRegistryID2 != null))
                     {
-                        IDataItem secondaryProvider2LineItem = lineItem.newLineItem(LineItemType.GS21CPAFSecondaryProviderProfessionLineItem);
+                        IDataItem secondaryProvider2LineItem = lineItem.newLineItem(LineItemType.PAFSecondaryProviderProfessionLineItem);
                         secondaryProvider2LineItem.addValue(gS21CPAFSecondaryProviderProfessionLineItemKeys.OCF21C_PAFReimbursableFees_Items_Item_SecondaryProviderData_Providers_Provider_ProviderReference_ProviderRegistryID, secondaryProviderRegistryID2);
                         secondaryProvider2LineItem.addValue(gS21CPAFSecondaryProviderProfessionLineItemKeys.OCF21C_PAFReimbursableFees_Items_Item_SecondaryProviderData_Providers_Provider_ProviderReference_Occupation, secondaryProviderOccupation2);
                         lineItem.addLineItem(secondaryProvider2LineItem);
@@ -367,7 +367,7 @@ namespace XPMSToolkit
             string occupation, string quantity, string measure, string dateOfService, string GST, string PST, string lineCost)
         {
             OtherReimbursableLineItemKeys otherReimbursableLineItemKeys = new OtherReimbursableLineItemKeys();
-            IDataItem lineItem = newLineItem(LineItemType.OtherReimbursableLineItem);
+            IDataItem lineItem = newLineItem(LineItemType.GS21COtherReimbursableLineItem);
             lineItem.addValue(otherReimbursableLineItemKeys.OCF21C_OtherReimbursableGoodsAndServices_Items_Item_Estimated_PMSGSKey, pmsGSKey);
             lineItem.addValue(otherReimbursableLineItemKeys.OCF21C_OtherReimbursableGoodsAndServices_Items_Item_Code, code);
             lineItem.addValue(otherReimbursableLineItemKeys.OCF21C_OtherReimbursableGoodsAndServices_Items_Item_Description, description);

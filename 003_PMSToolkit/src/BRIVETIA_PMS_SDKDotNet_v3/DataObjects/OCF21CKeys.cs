@@ -5,7 +5,7 @@ namespace PMSToolkit.DataObjects
     /// </summary>
     public class OCF21CKeys : DocumentKeys
     {
-        public string OCF21C_BRIVETIA_Plan_Document_Number { get {return "OCF21C_BRIVETIA_Plan_Document_Number"; } }
+        public string OCF21C_HCAI_Plan_Document_Number { get {return "OCF21C_HCAI_Plan_Document_Number"; } }
         public string OCF21C_InvoiceInformation_InvoiceNumber { get { return "OCF21C_InvoiceInformation_InvoiceNumber"; } }
         public string OCF21C_InvoiceInformation_FirstInvoice { get { return "OCF21C_InvoiceInformation_FirstInvoice"; } }
         public string OCF21C_InvoiceInformation_LastInvoice { get { return "OCF21C_InvoiceInformation_LastInvoice"; } }

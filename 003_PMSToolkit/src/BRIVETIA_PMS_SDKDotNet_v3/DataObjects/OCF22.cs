@@ -10,7 +10,7 @@ namespace PMSToolkit.DataObjects
         public OCF22()
 		{
 			OCF22Keys Keys = new OCF22Keys();
-			this.addPrivateDatum(Keys.BRIVETIA_Document_Type, "OCF22");
+			this.addPrivateDatum(Keys.HCAI_Document_Type, "OCF22");
         }
 
         public override bool isValidLineItemType(LineItemType lineItemType)

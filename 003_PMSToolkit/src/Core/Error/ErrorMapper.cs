@@ -1,7 +1,6 @@
 using System;
 using System.Xml;
 using PMSToolkit.DataObjects;
-using PMSToolkit.Transformer;
 using System.Collections;
 
 namespace PMSToolkit.ToolkitError
@@ -19,7 +18,7 @@ namespace PMSToolkit.ToolkitError
 			manager.AddNamespace("hl7", "urn:hl7-org:v3");
 
             int numberOfErrors = xmlDoc.SelectNodes("/hl7:*/hl7:acknowledgement/hl7:acknowledgementDetail", manager).Count;
-            IError error = new Error();
+            Error error = new Error();
             String errorType;
 
             try
@@ -145,7 +144,7 @@ namespace PMSToolkit.ToolkitError
             xmlDoc.LoadXml(responseXml);
 
             int numberOfErrors = xmlDoc.SelectNodes("/AACNResponse/Error").Count;
-            IError error = new Error();
+            Error error = new Error();
             String errorType;
 
             try

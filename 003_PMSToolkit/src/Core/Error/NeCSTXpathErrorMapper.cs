@@ -2,7 +2,6 @@ using System;
 using System.Configuration;
 using System.Xml;
 using PMSToolkit.DataObjects;
-using PMSToolkit.Transformer;
 using System.Collections;
 using System.Xml.Xsl;
 using System.Text.RegularExpressions;

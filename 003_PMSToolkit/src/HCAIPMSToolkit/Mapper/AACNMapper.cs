@@ -4,7 +4,6 @@ using System.Xml;
 using System.Xml.XPath;
 using PMSToolkit.DataObjects;
 using PMSToolkit.ToolkitError;
-using PMSToolkit.Transformer;
 using PMSToolkit.Action;
 
 namespace PMSToolkit.Mapper
@@ -70,7 +69,7 @@ namespace PMSToolkit.Mapper
             Type dataType = data.GetType();
             if(action.GetType() == typeof(SubmitAACNAction))
             {
-                if(dataType == typeof(AACN))
+                if(dataType == typeof(PMSToolkit.DataObjects.AACN))
                 {
                     return new SubmitAACNMapper();
                 }

@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 using PMSToolkit.DataObjects;
 using PMSToolkit.ToolkitError;
-using PMSToolkit.Transformer;
 
 namespace PMSToolkit.Mapper
 {

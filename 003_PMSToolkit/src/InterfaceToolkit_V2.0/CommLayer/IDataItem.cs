@@ -9,17 +9,6 @@ namespace PMSToolkit
     public interface IDataItem
     {
         /// <summary>
-        /// Sets the transaction object attribute. Transaction object is an attribute which identifies the origin of the DataItem
-        /// </summary>
-        /// <param name="obj"> The transaction object to be set </param>
-        void setTransactionObject(Transaction obj);
-        /// <summary>
-        /// Returns the transaction object associated with the IDataItem. Used primarily to initialize the ITransaction adapter.
-        /// </summary>
-        /// <returns></returns>
-        Transaction getTransactionObject();
-
-        /// <summary>
         /// Returns the value of the attribute for the given attribute name
         /// </summary>
         /// <param name="attributeName">The attribute name for which the value is required.</param>
@@ -27,48 +16,49 @@ namespace PMSToolkit
         String getValue(String attributeName);
 
         /// <summary>
+        /// Returns the value of the attribute for the given attribute name, escaped for XML
+        /// </summary>
+        /// <param name="attributeName">The attribute name for which the value is required.</param>
+        /// <returns>The escaped value of the attribute of the DataItem </returns>
+        String getEncodedValue(String attributeName);
+
+        /// <summary>
         /// Sets the attribute in the attribute map.
         /// </summary>
         /// <param name="attributeName">The name of the attribute to be added to the data item</param>
         /// <param name="attributeValue">The value of the attribute to be added to the data item</param>
-        void setValue(String attributeName, String attributeValue);
+        bool addValue(String attributeName, String attributeValue);
 
         /// <summary>
-        /// Used primarily by the UI application to identify the source of the IDataItem, in case it is a returned IDataItem from a transaction
+        /// Returns the list of line items of the given type.
         /// </summary>
-        /// <returns>A string identifying the produced attribute </returns>
-        String getProducedBy();
+        /// <param name="lineItemType"> The type of line item, for which the list is required </param>
+        /// <returns> The list of line items of that type </returns>
+        IList getList(LineItemType lineItemType);
 
         /// <summary>
-        /// Sets a Key-List value pair in the keymap for the IDataItem
+        /// Returns the list of values corresponding to the XPath passed as parameter.
         /// </summary>
-        /// <param name="key"> The name of the key with which the list has to mapped in the IDataItem</param>
-        /// <param name="lst"></param>
-        void setList(String key, ICollection lst);
+        /// <param name="listXPath"> The XPath, for which the list is required </param>
+        /// <returns> The list of values, corresponding to the XPath passed as parameter </returns>
+        IList getList(String listXPath);
 
         /// <summary>
-        /// Returns the list of values in the SortedList, corresponding to the key passed as parameter.
+        /// Creates a new empty line item of the given type.
         /// </summary>
-        /// <param name="key"> The key, for which the list is required </param>
-        /// <returns> The list of values, corresponding to the key passed as parameter </returns>
-        ICollection getList(String key);
+        /// <param name="lineItemType"> The type of line item to create </param>
+        IDataItem newLineItem(LineItemType lineItemType);
 
         /// <summary>
-        /// A collection object that would return the key request elements
+        /// Adds a line item to this data item.
         /// </summary>
-        /// <param name="request"> The tag with which the element is identified in the XML </param>
-        ICollection getElementsByKey(String request);
+        /// <param name="lineItem"> The line item to add </param>
+        bool addLineItem(IDataItem lineItem);
 
         /// <summary>
-        /// Function used to initialize the large data object attribute of the data item
+        /// Returns true if the type of line item is valid for this data item.
         /// </summary>
-        /// <param name="obj"></param>
-        void setDocumentData(byte[] obj);
-
-        /// <summary>
-        /// Function used to return the large data object attribute of the data item
-        /// </summary>
-        /// <returns></returns>
-        byte[] getDocumentData();
+        /// <param name="lineItemType"> The type of line item </param>
+        bool isValidLineItemType(LineItemType lineItemType);
     }
 }

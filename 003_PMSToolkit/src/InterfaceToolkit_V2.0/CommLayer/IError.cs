@@ -90,6 +90,23 @@ namespace PMSToolkit
         AACNPartHeader,
         AACNServicesLineItem,
         AACNAssessedPart,
-        AACNApprovedPart
+        AACNApprovedPart,
+        // Form sections that have no line item type of their own
+        OtherInsuranceAmounts,
+        SubsequentAccountActivity,
+        ActivityLimitations,
+        HealthProfessional,
+        RegulatedHealthProfessional,
+        ProposedGoodsAndServices,
+        Codes,
+        PreviouslyApprovedGoodsAndServices,
+        PAFOtherPreApprovedServices,
+        OtherHealthPractitioner,
+        ActivityStatement,
+        OtherInsurance,
+        Applicants,
+        Payee,
+        NonSessionGoodsAndServices,
+        SessionGoodsAndServices
     }
 }

@@ -23,16 +23,16 @@ namespace PMSToolkit.DataObjects
         /// <returns>   True if it succeeds, false if it fails. </returns>
         //--------------------------------------------------
 
-        public override bool isValidLineItemType(Document.LineItemType lineItemType)
+        public override bool isValidLineItemType(LineItemType lineItemType)
         {
             switch (lineItemType)
             {
                 // Valid for this document type
 
-                case Document.LineItemType.ServicePlanLineItem:
-                case Document.LineItemType.ProviderLineItem:
-                case Document.LineItemType.GoodAndServicesLineItem:
-                case Document.LineItemType.InjuryLineItem:
+                case LineItemType.GS21CRenderedGSLineItem:
+                case LineItemType.GS21CPAFReimbursableLineItem:
+                case LineItemType.GS21COtherReimbursableLineItem:
+                case LineItemType.InjuryLineItem:
                     return true;
             }
 

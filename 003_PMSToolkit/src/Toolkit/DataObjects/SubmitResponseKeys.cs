@@ -6,11 +6,11 @@ namespace PMSToolkit.DataObjects
 	public class SubmitResponseKeys
 	{
 		#region Value Keys
-        public string BRIVETIA_Document_Number
+        public string HCAI_Document_Number
         {
             get
             {
-                return "BRIVETIA_Document_Number";
+                return "HCAI_Document_Number";
             }
         }
         public string PMSFields_PMSDocumentKey

@@ -24,7 +24,8 @@ namespace PMSToolkit.DataObjects
             // XmlNamespaceManager instance
             _XmlNSMgr  = new XmlNamespaceManager(new NameTable());
             _XmlNSMgr.AddNamespace("hl7", "urn:hl7-org:v3");
-            _XmlNSMgr.AddNamespace("brivetia", "http://brivetia.ca");
+            _XmlNSMgr.AddNamespace("brivetia", "http://hcai.ca");
+            _XmlNSMgr.AddNamespace("hcai", "http://hcai.ca");
         }		
         #endregion Constructors
 

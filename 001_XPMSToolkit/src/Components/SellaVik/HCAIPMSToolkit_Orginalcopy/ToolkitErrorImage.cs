@@ -49,7 +49,7 @@ namespace XPMSToolkit
 			}
 
             //Copy the collections in the LineItemErrors
-            CopyLineItemList(toolkitError, PMSToolkit.LineItemType.PAFReimbursableFees);
+            CopyLineItemList(toolkitError, PMSToolkit.LineItemType.GS21CPAFReimbursableLineItem);
             CopyLineItemList(toolkitError, PMSToolkit.LineItemType.GS21COtherReimbursableLineItem);
             CopyLineItemList(toolkitError, PMSToolkit.LineItemType.OtherInsuranceAmounts);
             CopyLineItemList(toolkitError, PMSToolkit.LineItemType.SubsequentAccountActivity);
@@ -59,16 +59,16 @@ namespace XPMSToolkit
             CopyLineItemList(toolkitError, PMSToolkit.LineItemType.ProposedGoodsAndServices);
             CopyLineItemList(toolkitError, PMSToolkit.LineItemType.Codes);
             CopyLineItemList(toolkitError, PMSToolkit.LineItemType.PreviouslyApprovedGoodsAndServices);
-            CopyLineItemList(toolkitError, PMSToolkit.LineItemType.RenderedGoodsAndServices);
-            CopyLineItemList(toolkitError, PMSToolkit.LineItemType.PAFPreApprovedServices);
+            CopyLineItemList(toolkitError, PMSToolkit.LineItemType.GS21CRenderedGSLineItem);
+            CopyLineItemList(toolkitError, PMSToolkit.LineItemType.GS23PAFLineItem);
             CopyLineItemList(toolkitError, PMSToolkit.LineItemType.PAFOtherPreApprovedServices);
-            CopyLineItemList(toolkitError, PMSToolkit.LineItemType.OtherGoodsAndServices);
+            CopyLineItemList(toolkitError, PMSToolkit.LineItemType.GS23OtherGSLineItem);
             CopyLineItemList(toolkitError, PMSToolkit.LineItemType.OtherHealthPractitioner);
             CopyLineItemList(toolkitError, PMSToolkit.LineItemType.ActivityStatement);
             CopyLineItemList(toolkitError, PMSToolkit.LineItemType.OtherInsurance);
             CopyLineItemList(toolkitError, PMSToolkit.LineItemType.Applicants);
             CopyLineItemList(toolkitError, PMSToolkit.LineItemType.Payee);
-            CopyLineItemList(toolkitError, PMSToolkit.LineItemType.Insurer);
+            CopyLineItemList(toolkitError, PMSToolkit.LineItemType.InsurerLineItem);
             CopyLineItemList(toolkitError, PMSToolkit.LineItemType.NonSessionGoodsAndServices);
             CopyLineItemList(toolkitError, PMSToolkit.LineItemType.SessionGoodsAndServices);
         }

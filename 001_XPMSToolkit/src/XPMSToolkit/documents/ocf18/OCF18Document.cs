@@ -1,5 +1,4 @@
 using PMSToolkit;
-using PMSToolkit.Configuration;
 using PMSToolkit.DataObjects;
 
 namespace XPMSToolkit
@@ -227,7 +226,7 @@ namespace XPMSToolkit
 			, string estimatedCount, string estimatedTotalLineCost) 
 		{
 			GS18LineItemKeys lnKeys = new GS18LineItemKeys();
-			IDataItem nonSessionGoodsAndServicesItem = newLineItem(LineItemType.GS18, null);
+			IDataItem nonSessionGoodsAndServicesItem = newLineItem(LineItemType.GS18LineItem, null);
 
 			nonSessionGoodsAndServicesItem.addValue(lnKeys.OCF18_ProposedGoodsAndServices_NonSessionGoodsAndServices_Items_Item_Estimated_PMSGSKey, pmsGSKey);
 			nonSessionGoodsAndServicesItem.addValue(lnKeys.OCF18_ProposedGoodsAndServices_NonSessionGoodsAndServices_Items_Item_Code, code);
@@ -250,7 +249,7 @@ namespace XPMSToolkit
 			, string estimatedCount, string estimatedTotalLineCost) 
 		{
 			SessionHeaderLineItemKeys lnKeys = new SessionHeaderLineItemKeys();
-			IDataItem sessionGoodsAndServicesItem = newLineItem(LineItemType.SessionHeader, null);
+			IDataItem sessionGoodsAndServicesItem = newLineItem(LineItemType.GS18SessionHeaderLineItem, null);
 
 			sessionGoodsAndServicesItem.addValue(lnKeys.OCF18_ProposedGoodsAndServices_SessionGoodsAndServices_Items_Item_Estimated_PMSGSKey, pmsGSKey);
 			sessionGoodsAndServicesItem.addValue(lnKeys.OCF18_ProposedGoodsAndServices_SessionGoodsAndServices_Items_Item_Code, code);
@@ -271,7 +270,7 @@ namespace XPMSToolkit
 			if (this.lastSessionGoodsAndServiceItem != null)
 			{
 				SessionLineItemKeys lnKeys = new SessionLineItemKeys();
-				IDataItem sessionDataGoodsAndServicesItem = newLineItem(LineItemType.Session, this.lastSessionGoodsAndServiceItem);
+				IDataItem sessionDataGoodsAndServicesItem = newLineItem(LineItemType.GS18SessionLineItem, this.lastSessionGoodsAndServiceItem);
 
 				sessionDataGoodsAndServicesItem.addValue(lnKeys.OCF18_ProposedGoodsAndServices_SessionGoodsAndServices_Items_Item_SessionData_Items_Item_PMSGSKey, pmsGSKey);
 				sessionDataGoodsAndServicesItem.addValue(lnKeys.OCF18_ProposedGoodsAndServices_SessionGoodsAndServices_Items_Item_SessionData_Items_Item_Code, code);

@@ -50,7 +50,7 @@ namespace TorneTro
 
             if (String.IsNullOrEmpty(outputFile))
             {
-                outputFile = Path.GetDirectoryName(inputFile) + "\\" + Path.GetFileNameWithoutExtension(inputFile) + "x.xml";
+                outputFile = Path.Combine(Path.GetDirectoryName(inputFile), Path.GetFileNameWithoutExtension(inputFile) + "x.xml");
             }
 
             string versionNumber = getVersionNumber();

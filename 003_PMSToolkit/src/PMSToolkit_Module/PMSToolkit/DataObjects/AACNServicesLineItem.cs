@@ -1,4 +1,3 @@
-using PMSToolkit.cmsc.datasubmission.wsdl;
 
 namespace PMSToolkit.DataObjects
 {

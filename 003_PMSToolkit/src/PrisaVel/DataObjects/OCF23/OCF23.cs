@@ -14,12 +14,12 @@ namespace PMSToolkit.DataObjects
         /// </summary>
         /// <param name="lineItemType"></param>
         /// <returns></returns>
-        public override bool isValidLineItemType(PMSToolkit.DataObjects.LineItemType lineItemType)
+        public override bool isValidLineItemType(LineItemType lineItemType)
         {
             switch (lineItemType)
             {
-                case LineItemType.ForPayersOnlyLineItem:
-                case LineItemType.GoodsAndServicesLineItem:
+                case LineItemType.GS23PAFLineItem:
+                case LineItemType.GS23OtherGSLineItem:
                 case LineItemType.InjuryLineItem:
                     return true;
             }

@@ -1,6 +1,5 @@
 using System;
 using PMSToolkit.ToolkitError;
-using PMSToolkit.Transaction.Ws;
 using PMSToolkit.DataObjects;
 using System.Xml;
 

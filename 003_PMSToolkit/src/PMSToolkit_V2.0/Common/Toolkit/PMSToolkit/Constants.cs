@@ -37,7 +37,7 @@ namespace PMSToolkit
         /// <summary>
         /// A System level error
         /// </summary>
-        nBRIVETIASystemError,
+        nHCAISystemError,
         /// <summary>
         /// The document was previously submitted to DMS
         /// </summary>

@@ -110,7 +110,7 @@ namespace PMSToolkit.Action
 
         private IDataItem doTransform(IDataItem data)
         {
-            IDataMapper mapper = AACNMapperfactory.newMapper(data, this);
+            IMapper mapper = AACNMapperfactory.newMapper(data, this);
             IDataItem result = mapper.transform(data);
             return result;
         }

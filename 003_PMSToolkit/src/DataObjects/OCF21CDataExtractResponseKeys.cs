@@ -1,0 +1,13 @@
+namespace PMSToolkit.DataObjects
+{
+    /// <summary>
+    /// OCF21C keys of a data extract reply (XPaths from the reply root, prefix hcai = http://hcai.ca).
+    /// </summary>
+    public class OCF21CDataExtractResponseKeys
+    {
+        /// <summary>"PROV" when the facility is the payee (translated to Yes; anything else to No).</summary>
+        public string OCF21C_Payee_FacilityIsPayee { get { return "/*/hcai:Document/hcai:OCF21C/hcai:Payee/hcai:FacilityIsPayee"; } }
+        /// <summary>yyyyMMdd in the reply; translated to yyyy-MM-dd.</summary>
+        public string OCF21C_InsurerSignature_ClaimFormReceivedDate { get { return "/*/hcai:Document/hcai:OCF21C/hcai:InsurerSignature/hcai:ClaimFormReceivedDate"; } }
+    }
+}
