@@ -67,7 +67,7 @@ namespace XPMSToolkit
 
         public String getErrorDetail()
         {
-            return resultMessage;
+            return resultMessage ?? getErrorDescription();
         }
 
         protected IDataItem facilityItem;

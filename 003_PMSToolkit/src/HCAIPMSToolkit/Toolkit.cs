@@ -392,6 +392,7 @@ namespace PMSToolkit
         {
             IAction action = ActionFactory.newAction(actionType);
             IDataItem returnItem = null;
+            ResetError();
 
             try
             {
@@ -501,6 +502,7 @@ namespace PMSToolkit
         {
             IAction action = AACNActionFactory.newAction(actionType);
             IDataItem returnItem = null;
+            ResetError();
 
             try
             {

@@ -250,7 +250,7 @@ namespace PMSToolkit.DataObjects
         public string OCF23_OtherGoodsAndServices_Items_Item_Measure
         { get { return "OCF23_OtherGoodsAndServices_Items_Item_Measure"; } }
         public string OCF23_OtherGoodsAndServices_Items_Estimated_LineCost
-        { get { return "OCF23_OtherGoodsAndServices_Items_EstimatedLineCost"; } }
+        { get { return "OCF23_OtherGoodsAndServices_Items_Item_Estimated_LineCost"; } }
         public string OCF23_OtherGoodsAndServices_Items_Item_Description
         { get { return "OCF23_OtherGoodsAndServices_Items_Item_Description"; } }
     }

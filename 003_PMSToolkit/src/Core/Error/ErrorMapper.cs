@@ -291,7 +291,7 @@ namespace PMSToolkit.ToolkitError
                 case LineItemType.GS22LineItem:
                     return 512;
                 case LineItemType.GS23PAFLineItem:
-                    return 1028;
+                    return 1024;
                 case LineItemType.GS23OtherGSLineItem:
                     return 2048;
 				case LineItemType.AACNServicesLineItem:

@@ -32,6 +32,10 @@ namespace PMSToolkit.ToolkitError
 
         internal static Hashtable GetErrorMapper(String docType)
         {
+            if (docType == null)
+            {
+                return null;
+            }
             if (docType.Equals("OCF18") == true)
             {
                 return ocf18OCFXpathToPMSKeyMapping;
@@ -68,7 +72,7 @@ namespace PMSToolkit.ToolkitError
                 serachString = regEx.Replace(ocfXpath, "");
             }
 
-            if (ocfXpathToPMSKeyMapper.ContainsKey(serachString))
+            if (ocfXpathToPMSKeyMapper != null && ocfXpathToPMSKeyMapper.ContainsKey(serachString))
             {
                 return (String)ocfXpathToPMSKeyMapper[serachString];
             }

@@ -97,7 +97,6 @@ namespace PMSToolkit
         ActivityLimitations,
         HealthProfessional,
         RegulatedHealthProfessional,
-        ProposedGoodsAndServices,
         Codes,
         PreviouslyApprovedGoodsAndServices,
         PAFOtherPreApprovedServices,
@@ -105,8 +104,6 @@ namespace PMSToolkit
         ActivityStatement,
         OtherInsurance,
         Applicants,
-        Payee,
-        NonSessionGoodsAndServices,
-        SessionGoodsAndServices
+        Payee
     }
 }

@@ -56,7 +56,7 @@ namespace XPMSToolkit
             CopyLineItemList(toolkitError, PMSToolkit.LineItemType.ActivityLimitations);
             CopyLineItemList(toolkitError, PMSToolkit.LineItemType.HealthProfessional);
             CopyLineItemList(toolkitError, PMSToolkit.LineItemType.RegulatedHealthProfessional);
-            CopyLineItemList(toolkitError, PMSToolkit.LineItemType.ProposedGoodsAndServices);
+            CopyLineItemList(toolkitError, PMSToolkit.LineItemType.GS22LineItem);
             CopyLineItemList(toolkitError, PMSToolkit.LineItemType.Codes);
             CopyLineItemList(toolkitError, PMSToolkit.LineItemType.PreviouslyApprovedGoodsAndServices);
             CopyLineItemList(toolkitError, PMSToolkit.LineItemType.GS21CRenderedGSLineItem);
@@ -69,8 +69,11 @@ namespace XPMSToolkit
             CopyLineItemList(toolkitError, PMSToolkit.LineItemType.Applicants);
             CopyLineItemList(toolkitError, PMSToolkit.LineItemType.Payee);
             CopyLineItemList(toolkitError, PMSToolkit.LineItemType.InsurerLineItem);
-            CopyLineItemList(toolkitError, PMSToolkit.LineItemType.NonSessionGoodsAndServices);
-            CopyLineItemList(toolkitError, PMSToolkit.LineItemType.SessionGoodsAndServices);
+            CopyLineItemList(toolkitError, PMSToolkit.LineItemType.GS18LineItem);
+            CopyLineItemList(toolkitError, PMSToolkit.LineItemType.GS18SessionHeaderLineItem);
+            CopyLineItemList(toolkitError, PMSToolkit.LineItemType.GS18SessionLineItem);
+            CopyLineItemList(toolkitError, PMSToolkit.LineItemType.GS21BLineItem);
+            CopyLineItemList(toolkitError, PMSToolkit.LineItemType.InjuryLineItem);
         }
 
         public string getPMSDocumentKey()

@@ -32,7 +32,7 @@ namespace TorneTro
 
         public string getOCFVersion()
         {
-            string result = xHCAI.Attribute("OCFVersion").Value.ToString();
+            string result = (string)xHCAI.Attribute("OCFVersion");
 
             if (!String.IsNullOrEmpty(result))
             {
