@@ -85,7 +85,7 @@ namespace PMSToolkit.ToolkitError
         private static void PopulateOCFXpathToPMSKeyMapping(Hashtable hashTable, String OCFType)
         {
             String xmlPath = ConfigurationManager.AppSettings["PMSkeysMappingXMLPath"];
-            xmlPath = String.Format(xmlPath, OCFType);
+            xmlPath = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, String.Format(xmlPath, OCFType));
             XmlDocument xmlDoc = new XmlDocument();
 
 

@@ -16,7 +16,7 @@ namespace PMSToolkit.Mapper
             string rootNode = "";
 
             xmlDoc.LoadXml(responseMessage);
-            rootNode = xmlDoc.SelectSingleNode("/").InnerText;
+            rootNode = xmlDoc.DocumentElement.Name;
 
             switch (rootNode)
             {

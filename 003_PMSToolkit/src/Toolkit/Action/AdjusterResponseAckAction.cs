@@ -23,7 +23,7 @@ namespace PMSToolkit.Action
             inXmlDoc.LoadXml(responseXml);
             if (inXmlDoc.SelectSingleNode("/").FirstChild.Name.ToString() == "MCCI_IN000002UV01")
             {
-                return true   ;   //no detail/acknowledgement node signifies success
+                return base.isResponseSuccess(responseData);   //no detail/acknowledgement node signifies success
             }
             else
             {

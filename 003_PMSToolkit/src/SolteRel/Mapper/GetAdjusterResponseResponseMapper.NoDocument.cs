@@ -1,0 +1,19 @@
+using PMSToolkit.DataObjects;
+
+using System.Xml;
+
+namespace PMSToolkit.Mapper
+{
+    partial class GetAdjusterResponseResponseMapper
+    {
+        /// <summary>
+        /// HCAI holds no adjuster response that was not acknowledged yet: the response has no document.
+        /// </summary>
+        private IDataItem NoDocumentReturned(XmlDocument xmlDoc)
+        {
+            var adjusterResponse = new AdjusterResponseResponse();
+            adjusterResponse.Xmn = xmlDoc;
+            return adjusterResponse;
+        }
+    }
+}
