@@ -27,7 +27,7 @@ namespace HCAISubmitter.Tests
                 if (isAccepted)
                 {
                     Assert.True(document.addLineItem(lineItem));
-                    Assert.Equal(1, document.getList(type).Count);
+                    Assert.Single(document.getList(type));
                 }
             }
         }
