@@ -10,7 +10,7 @@ namespace HCAISubmitter.Tests
     public class SubmissionTests
     {
         // Submits the example document of the type, changed by edit, and returns its SubmissionResult.
-        private static XElement Submit(string type, string user = StandIn.User, System.Func<string, string> edit = null)
+        internal static XElement Submit(string type, string user = StandIn.User, System.Func<string, string> edit = null)
         {
             string folder = Console.NewFolder();
             string input = Path.Combine(folder, type + ".xml");
