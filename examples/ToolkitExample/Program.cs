@@ -110,12 +110,9 @@ namespace ToolkitExample
             int count = 0;
             foreach (LineItemType type in new LineItemType[] { LineItemType.GS18NonSessionLineItem, LineItemType.GS18SessionHeaderLineItem,
                 LineItemType.GS21BLineItem, LineItemType.GS21CPAFReimbursableLineItem, LineItemType.GS21COtherReimbursableLineItem,
-                LineItemType.GS22LineItem, LineItemType.GS23PAFLineItem, LineItemType.GS23OtherGSLineItem })
+                LineItemType.GS22LineItem, LineItemType.GS23PAFLineItem, LineItemType.GS23OtherGSLineItem, LineItemType.AACNApprovedPart })
             {
-                foreach (IDataItem item in response.getList(type))
-                {
-                    count += item.getValue(new AdjusterResponseResponseLineItemKeys().Item_Approved_LineCost) == "" ? 0 : 1;
-                }
+                count += response.getList(type).Count;
             }
             return count;
         }

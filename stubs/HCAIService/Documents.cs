@@ -55,11 +55,11 @@ namespace HCAIService
             new LineItemKind("OCF18", "ProposedGoodsAndServices/SessionGoodsAndServices/Items/Item/SessionData/Items/Item", "Estimated/LineCost", false),
             new LineItemKind("OCF21B", "ReimbursableGoodsAndServices/Items/Item", "Estimated/LineCost", true),
             new LineItemKind("OCF21C", "RenderedGoodsAndServices/Items/Item", "", false),
-            new LineItemKind("OCF21C", "PAFReimbursableFees/Items/Item", "EstimatedLineCost|Estimated/LineCost", true),
+            new LineItemKind("OCF21C", "PAFReimbursableFees/Items/Item", "EstimatedLineCost", true),
             new LineItemKind("OCF21C", "OtherReimbursableGoodsAndServices/Items/Item", "Estimated/LineCost", true),
             new LineItemKind("OCF22", "ProposedGoodsAndServices/Items/Item", "Estimated/LineCost", true),
             new LineItemKind("OCF23", "PAFPreApproveServices/OtherPreApprovedServices/Item", "EstimatedFee", true),
-            new LineItemKind("OCF23", "OtherGoodsAndServices/Items/Item", "Estimated/LineCost|EstimatedLineCost", true),
+            new LineItemKind("OCF23", "OtherGoodsAndServices/Items/Item", "Estimated/LineCost", true),
         };
 
         private static readonly string[] NumericNames = { "Quantity", "LineCost", "EstimatedLineCost", "EstimatedFee", "Count", "TotalLineCost",

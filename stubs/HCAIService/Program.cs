@@ -16,10 +16,6 @@ namespace HCAIService
         {
             string address = ConfigurationManager.AppSettings["HCAIServiceAddress"];
             string dataFile = ConfigurationManager.AppSettings["HCAIDataFile"] ?? "HCAIData.xml";
-            if (args.Length > 0)
-            {
-                address = args[0];
-            }
             if (String.IsNullOrEmpty(address))
             {
                 Console.Error.WriteLine("The setting HCAIServiceAddress is missing.");

@@ -52,16 +52,12 @@ namespace HCAIService
 
         /// <summary>
         /// AdjusterResponseRequest: the oldest response not yet acknowledged, or the one of Document_Number
-        /// when IsDocumentNumber (the key's name; IsDocumentNumberResponse also read) is "true".
+        /// when IsDocumentNumber is "true".
         /// </summary>
         public XElement AdjusterResponse(XElement request)
         {
             SubmittedDocument document;
             string flag = Replies.Value(request, "IsDocumentNumber");
-            if (flag == "")
-            {
-                flag = Replies.Value(request, "IsDocumentNumberResponse");
-            }
             if (flag.ToLowerInvariant() == "true")
             {
                 document = Find(Replies.Value(request, "Document_Number"));
@@ -161,10 +157,6 @@ namespace HCAIService
                     NormaliseItem(item, kind, reference);
                 }
             }
-            foreach (XElement injury in Documents.Select(carried, "InjuriesAndSequelae/Injury").Where(i => i.Element(Hcai + "Description") == null))
-            {
-                injury.Add(new XElement(Hcai + "Description", ""));
-            }
             if ((document.Type == "OCF21B" || document.Type == "OCF21C") && Documents.Find(carried, "InsurerSignature/ClaimFormReceivedDate") == null)
             {
                 carried.Add(new XElement(Hcai + "InsurerSignature", new XElement(Hcai + "ClaimFormReceivedDate", document.Submitted.ToString("yyyyMMdd"))));
@@ -197,7 +189,6 @@ namespace HCAIService
                 case "DateOfBirth":
                 case "DateOfService":
                 case "ClaimFormReceivedDate":
-                case "DateRevised":
                     DateTime? date = Documents.ToDate(value);
                     field.Value = date == null ? value : date.Value.ToString("yyyyMMdd");
                     break;

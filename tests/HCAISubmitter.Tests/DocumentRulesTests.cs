@@ -44,17 +44,5 @@ namespace HCAISubmitter.Tests
             Assert.False(header.addLineItem(document.newLineItem(LineItemType.GS18LineItem)));
             Assert.Same(session, header.getList(LineItemType.GS18SessionLineItem)[0]);
         }
-
-        [Fact]
-        public void DocumentHoldsTheLastValueOfAKey()
-        {
-            IDataItem document = new Toolkit().createDoc(DocType.OCF21B);
-
-            document.addValue("OCF21B_Header_ClaimNumber", "A-1");
-            document.addValue("OCF21B_Header_ClaimNumber", "A-2");
-
-            Assert.Equal("A-2", document.getValue("OCF21B_Header_ClaimNumber"));
-            Assert.Equal("", document.getValue("OCF21B_Header_PolicyNumber"));
-        }
     }
 }

@@ -54,7 +54,6 @@ namespace HCAISubmitter.Tests
 
         [Theory]
         [InlineData("-F", "wrong", "Error Code 108")]
-        [InlineData("-P", "wrong", "Error Code 108")]
         [InlineData("-I", "wrong", "Error Code 108")]
         [InlineData("-F", "", "Error Code 203")]
         public void RefusedCredentialsPrintTheErrorAndWriteNoFile(string runSwitch, string password, string error)

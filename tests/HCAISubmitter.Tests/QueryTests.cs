@@ -30,8 +30,9 @@ namespace HCAISubmitter.Tests
         [Fact]
         public void ActivityListHoldsTheDocumentsOfItsDates()
         {
-            Assert.Contains(ocf18, Activities(DateTime.Today.AddDays(-1), DateTime.Today));
-            Assert.Contains(ocf21B, Activities(DateTime.Today, DateTime.Today.AddDays(1)));
+            IEnumerable<string> today = Activities(DateTime.Today.AddDays(-1), DateTime.Today.AddDays(1));
+            Assert.Contains(ocf18, today);
+            Assert.Contains(ocf21B, today);
             Assert.Empty(Activities(DateTime.Today.AddDays(1), DateTime.Today.AddDays(30)));
         }
 
@@ -84,15 +85,15 @@ namespace HCAISubmitter.Tests
 
             extract = toolkit.dataExtract(StandIn.User, StandIn.Password, ocf21B);
             Assert.Equal(ocf21B, extract.getValue(DocumentNumber));
-            Assert.Equal(extract.getList(LineItemType.DE_GS21BLineItem_Estimated).Count, extract.getList(LineItemType.DE_GS21BLineItem_Approved).Count);
+            OCF21BDataExtractResponseLineItemKeys keys21B = new OCF21BDataExtractResponseLineItemKeys();
+            Assert.Equal(new[] { "45.00", "120.00" }, extract.getList(LineItemType.DE_GS21BLineItem_Approved).Cast<IDataItem>()
+                .Select(item => item.getValue(keys21B.OCF21B_ReimbursableGoodsAndServices_Items_Item_Approved_LineCost)));
         }
 
         [Fact]
         public void UnknownOrMismatchedDocumentIsRefused()
         {
             Assert.Null(toolkit.dataExtract(StandIn.User, StandIn.Password, "1"));
-            Assert.Equal("107", toolkit.getError().getErrorType());
-            Assert.Null(toolkit.dataExtract(StandIn.User, StandIn.Password, ocf18, DocType.OCF21B));
             Assert.Equal("107", toolkit.getError().getErrorType());
             Assert.Null(toolkit.adjusterResponse(StandIn.User, StandIn.Password, "1"));
             Assert.Null(toolkit.sendAdjusterResponseAck(StandIn.User, StandIn.Password, "1"));

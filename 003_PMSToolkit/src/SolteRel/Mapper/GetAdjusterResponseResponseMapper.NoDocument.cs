@@ -1,5 +1,3 @@
-using PMSToolkit.DataObjects;
-
 using System.Xml;
 
 namespace PMSToolkit.Mapper
@@ -11,9 +9,7 @@ namespace PMSToolkit.Mapper
         /// </summary>
         private IDataItem NoDocumentReturned(XmlDocument xmlDoc)
         {
-            var adjusterResponse = new AdjusterResponseResponse();
-            adjusterResponse.Xmn = xmlDoc;
-            return adjusterResponse;
+            return DocumentReturned(xmlDoc);
         }
     }
 }

@@ -123,7 +123,7 @@ namespace PMSToolkit.DataObjects
                 xexpr = xnav.Compile(key);
                 xexpr.SetContext(this._XmlNSMgr);
                 sValue = (string)xnav.Evaluate(xexpr);
-                return ConvertUtil.decode(sValue);
+                return sValue;
             }
 
             if (xmnRef != null)
@@ -154,7 +154,7 @@ namespace PMSToolkit.DataObjects
                 sValue = string.Empty;
                 sValue = Translate(key,sValue);
             }
-            return ConvertUtil.decode(sValue);
+            return sValue;
         }
 		
         public IList getList(LineItemType lineItemType)
