@@ -14,12 +14,12 @@ namespace PMSToolkit.Mapper
 	{
 		private const string m_namespace = "http://hcai.ca";
 		private static readonly string[] m_lineItemElements = { "Item", "Injury", "Provider" };
+		private static readonly string m_documentTypeKey = new DocumentKeys().HCAI_Document_Type;
 
 		public override IDataItem transform(IDataItem data)
 		{
-			DocumentKeys keys = new DocumentKeys();
 			XmlDocument doc = new XmlDocument();
-			XmlElement root = doc.CreateElement(data.getValue(keys.HCAI_Document_Type), m_namespace);
+			XmlElement root = doc.CreateElement(data.getValue(m_documentTypeKey), m_namespace);
 			doc.AppendChild(root);
 
 			addValues(root, (BaseDataItem)data, "");
@@ -51,7 +51,7 @@ namespace PMSToolkit.Mapper
 			keys.Sort(StringComparer.Ordinal);
 			foreach (string key in keys)
 			{
-				if (key == new DocumentKeys().HCAI_Document_Type)
+				if (key == m_documentTypeKey)
 				{
 					continue;
 				}
@@ -77,8 +77,7 @@ namespace PMSToolkit.Mapper
 					}
 					string[] keys = new string[lineItem.m_data.Count];
 					lineItem.m_data.Keys.CopyTo(keys, 0);
-					string path = getRelativePath(getPath(keys[0]), itemPath);
-					path = path.Substring(0, getLineItemEnd(path));
+					string path = getLineItemPath(getRelativePath(getPath(keys[0]), itemPath));
 
 					int last = path.LastIndexOf('/');
 					XmlElement parent = last < 0 ? element : getElement(element, path.Substring(0, last));
@@ -92,22 +91,20 @@ namespace PMSToolkit.Mapper
 			}
 		}
 
-		// The end of the line item's own element in a path: its last Item, Injury or Provider step.
-		private static int getLineItemEnd(string path)
+		// The path of the line item's own element in the path of one of its keys: up to its last
+		// Item, Injury or Provider step, else the key's parent.
+		private static string getLineItemPath(string path)
 		{
 			string[] steps = path.Split('/');
-			int end = path.Length - steps[steps.Length - 1].Length - 1;
-			int position = 0;
+			int end = steps.Length - 2;
 			for (int i = 0; i < steps.Length - 1; i++)
 			{
-				position += steps[i].Length;
 				if (Array.IndexOf(m_lineItemElements, steps[i]) >= 0)
 				{
-					end = position;
+					end = i;
 				}
-				position++;
 			}
-			return end;
+			return String.Join("/", steps, 0, end + 1);
 		}
 
 		private static string getRelativePath(string path, string itemPath)
