@@ -52,6 +52,20 @@ namespace HCAISubmitter.Tests
             Assert.Equal("Inactive", (string)insurers.Elements("Insurer").Last().Elements("Branch").Last().Attribute("Status"));
         }
 
+        [Fact]
+        public void ProviderLookupAfterARefusedAuthenticationFindsTheProvider()
+        {
+            XPMSToolkit.ProviderInfo provider = new XPMSToolkit.ProviderInfo();
+            Assert.Equal("", provider.getProviderRegistryID("Priya", "Raman"));
+
+            provider.setAuthentication(StandIn.User, "wrong");
+            Assert.Equal("108", provider.getErrorType());
+            provider.setAuthentication(StandIn.User, StandIn.Password);
+
+            Assert.Equal("000", provider.getErrorType());
+            Assert.Equal("23456", provider.getProviderRegistryID("priya", "Raman "));
+        }
+
         [Theory]
         [InlineData("-F", "wrong", "Error Code 108")]
         [InlineData("-I", "wrong", "Error Code 108")]

@@ -36,6 +36,18 @@ namespace HCAISubmitter.Tests
         }
 
         [Fact]
+        public void DocumentMadeForTestModeIsOnlyTestedWhenSubmitIsGivenNoRunMode()
+        {
+            string folder = Console.NewFolder();
+            string input = Path.Combine(folder, "OCF18.xml");
+            File.Copy(Path.Combine(Console.Folder, "Examples", "OCF18_example.xml"), input);
+            string output = Path.Combine(folder, "out.xml");
+
+            Assert.Equal("000", new XPMSToolkit.OCF18Document("T").submit(input, output, "user", "password"));
+            Assert.Equal("Test passed!", (string)XDocument.Load(output).Root.Element("HCAI").Element("SubmissionResult").Element("Result"));
+        }
+
+        [Fact]
         public void WithoutOutputFileTheResultIsWrittenBesideTheInput()
         {
             string folder = Console.NewFolder();

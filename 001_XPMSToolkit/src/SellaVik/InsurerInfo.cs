@@ -18,6 +18,7 @@ namespace XPMSToolkit {
         public void setAuthentication(string username, string password) {
             this.username = username;
             this.password = password;
+            resultMessage = null;
             if (string.IsNullOrEmpty(username)) {
                 errorType = "202";
             } else if (string.IsNullOrEmpty(password)) {
@@ -37,6 +38,7 @@ namespace XPMSToolkit {
                     resultMessage = insurerListResult.GetResultMessage();
                     errorType = _toolkit.error.getErrorType();
                     insurerList = null;
+                    count = 0;
                 }
 
             }
@@ -89,6 +91,9 @@ namespace XPMSToolkit {
 
                     IList branchList = insurer.getList(LineItemType.BranchLineItem);
                     BranchLineItemKeys branch_keys = new BranchLineItemKeys();
+                    if (branchList.Count == 0) {
+                        InsurerList += sInsurer;
+                    }
                     for (int i = 0; i < branchList.Count; i++) {
                         IDataItem branch = (IDataItem)branchList[i];
                         string sBranch = "\"" + branch.getValue(branch_keys.Branch_ID) + "\",\"" + branch.getValue(branch_keys.Branch_Name) + "\",\"" + branch.getValue(branch_keys.Branch_Status) + "\"";
@@ -111,47 +116,49 @@ namespace XPMSToolkit {
         public void getInsurerProfile(string outputFile) {
             //Write to an xml file
             XmlTextWriter insurers = new XmlTextWriter(outputFile, System.Text.Encoding.UTF8);
-            //Set the Formatting to indented for Writer 
-            insurers.WriteStartDocument(true);
-            insurers.Formatting = Formatting.Indented;
-            insurers.Indentation = 2;
+            try {
+                //Set the Formatting to indented for Writer 
+                insurers.WriteStartDocument(true);
+                insurers.Formatting = Formatting.Indented;
+                insurers.Indentation = 2;
 
-            insurers.WriteStartElement("Insurers");
-            insurers.WriteAttributeString("Count", count.ToString());
-            for (int index = 0; index < count; index++) {
-                IDataItem insurer = (IDataItem)insurerList[index];
-                if (insurer != null) {
-                    InsurerLineItemKeys Insurer_Keys = new InsurerLineItemKeys();
-                    string insurerID = insurer.getValue(Insurer_Keys.Insurer_ID);
-                    string insurerName = insurer.getValue(Insurer_Keys.Insurer_Name);
-                    string insurerStatus = insurer.getValue(Insurer_Keys.Insurer_Status);
-                    insurers.WriteStartElement("Insurer");
-                    insurers.WriteAttributeString("ID", insurerID);
-                    insurers.WriteAttributeString("Name", insurerName);
-                    insurers.WriteAttributeString("Status", insurerStatus);
+                insurers.WriteStartElement("Insurers");
+                insurers.WriteAttributeString("Count", count.ToString());
+                for (int index = 0; index < count; index++) {
+                    IDataItem insurer = (IDataItem)insurerList[index];
+                    if (insurer != null) {
+                        InsurerLineItemKeys Insurer_Keys = new InsurerLineItemKeys();
+                        string insurerID = insurer.getValue(Insurer_Keys.Insurer_ID);
+                        string insurerName = insurer.getValue(Insurer_Keys.Insurer_Name);
+                        string insurerStatus = insurer.getValue(Insurer_Keys.Insurer_Status);
+                        insurers.WriteStartElement("Insurer");
+                        insurers.WriteAttributeString("ID", insurerID);
+                        insurers.WriteAttributeString("Name", insurerName);
+                        insurers.WriteAttributeString("Status", insurerStatus);
 
-                    IList branchList = insurer.getList(LineItemType.BranchLineItem);
-                    BranchLineItemKeys Branch_Key = new BranchLineItemKeys();
+                        IList branchList = insurer.getList(LineItemType.BranchLineItem);
+                        BranchLineItemKeys Branch_Key = new BranchLineItemKeys();
 
-                    for (int i = 0; i < branchList.Count; i++) {
-                        IDataItem branch = (IDataItem)branchList[i];
-                        insurers.WriteStartElement("Branch");
-                        insurers.WriteAttributeString("ID", branch.getValue(Branch_Key.Branch_ID));
-                        insurers.WriteAttributeString("Name", branch.getValue(Branch_Key.Branch_Name));
-                        insurers.WriteAttributeString("Status", branch.getValue(Branch_Key.Branch_Status));
+                        for (int i = 0; i < branchList.Count; i++) {
+                            IDataItem branch = (IDataItem)branchList[i];
+                            insurers.WriteStartElement("Branch");
+                            insurers.WriteAttributeString("ID", branch.getValue(Branch_Key.Branch_ID));
+                            insurers.WriteAttributeString("Name", branch.getValue(Branch_Key.Branch_Name));
+                            insurers.WriteAttributeString("Status", branch.getValue(Branch_Key.Branch_Status));
+                            insurers.WriteEndElement();
+
+                        }
                         insurers.WriteEndElement();
 
                     }
-                    insurers.WriteEndElement();
 
                 }
-
+                insurers.WriteEndElement();
+                insurers.WriteEndDocument();
+            } finally {
+                //Close the xmtextwriter
+                insurers.Close();
             }
-            insurers.WriteEndElement();
-            insurers.WriteEndDocument();
-
-            //Close the xmtextwriter
-            insurers.Close();
         }
     }
 }

@@ -49,18 +49,27 @@ namespace XPMSToolkit
         public string getProviderRegistryID(string firstName, string lastName)
         {
             string rv = "";
-            ProviderLineItemKeys pk = new ProviderLineItemKeys();
-            IList providerItems = facilityItem.getList(LineItemType.ProviderLineItem);
 
-            for (int i = 0; i < providerItems.Count; i++)
+            if (facilityItem == null)
             {
-                IDataItem providerItem = (IDataItem)providerItems[i];
-                string firstNameToCheck = providerItem.getValue(pk.Provider_First_Name).ToUpper().Trim();
-                string lastNameToCheck = providerItem.getValue(pk.Provider_Last_Name).ToUpper().Trim();
-                if (firstNameToCheck == firstName.ToUpper().Trim() && lastNameToCheck == lastName.ToUpper().Trim())
+                facilityItem = getFacilityItem();
+            }
+
+            if (facilityItem != null)
+            {
+                ProviderLineItemKeys pk = new ProviderLineItemKeys();
+                IList providerItems = facilityItem.getList(LineItemType.ProviderLineItem);
+
+                for (int i = 0; i < providerItems.Count; i++)
                 {
-                    rv = providerItem.getValue(pk.HCAI_Provider_Registry_ID);
-                    break;
+                    IDataItem providerItem = (IDataItem)providerItems[i];
+                    string firstNameToCheck = providerItem.getValue(pk.Provider_First_Name).ToUpper().Trim();
+                    string lastNameToCheck = providerItem.getValue(pk.Provider_Last_Name).ToUpper().Trim();
+                    if (firstNameToCheck == firstName.ToUpper().Trim() && lastNameToCheck == lastName.ToUpper().Trim())
+                    {
+                        rv = providerItem.getValue(pk.HCAI_Provider_Registry_ID);
+                        break;
+                    }
                 }
             }
             return rv;

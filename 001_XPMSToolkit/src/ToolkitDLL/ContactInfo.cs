@@ -23,6 +23,7 @@ namespace XPMSToolkit
         {
             this.username = username;
             this.password = password;
+            resultMessage = null;
 
             if (String.IsNullOrEmpty(username))
             {
@@ -39,7 +40,6 @@ namespace XPMSToolkit
 
             if (!isInitialized && errorType == "000")
             {
-                isInitialized = true;
                 facilityInfo = _toolkit.facilityInfo(username, password);
                 if (facilityInfo == null)
                 {
@@ -50,6 +50,7 @@ namespace XPMSToolkit
                 }
                 else
                 {
+                    isInitialized = true;
                     facilityItem = getFacilityItem();
                 }
             }

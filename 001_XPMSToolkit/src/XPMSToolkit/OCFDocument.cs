@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using PMSToolkit;
 using PMSToolkit.DataObjects;
@@ -58,11 +59,11 @@ namespace XPMSToolkit
                                         string ocfVersion)
         {
             DocumentKeys documentkeys = new DocumentKeys();
-            addValue(documentkeys.PMSFields_PMSSoftware, getUnescapedValue(softwareName));
-            addValue(documentkeys.PMSFields_PMSVersion, getUnescapedValue(softwareVersion));
-            addValue(documentkeys.PMSFields_PMSDocumentKey, getUnescapedValue(documentKey));
-            addValue(documentkeys.PMSFields_PMSPatientKey, getUnescapedValue(patientKey));            
-            addValue(documentkeys.OCFVersion, getUnescapedValue(ocfVersion));
+            addValue(documentkeys.PMSFields_PMSSoftware, softwareName);
+            addValue(documentkeys.PMSFields_PMSVersion, softwareVersion);
+            addValue(documentkeys.PMSFields_PMSDocumentKey, documentKey);
+            addValue(documentkeys.PMSFields_PMSPatientKey, patientKey);            
+            addValue(documentkeys.OCFVersion, ocfVersion);
         }
 
 
@@ -94,13 +95,13 @@ namespace XPMSToolkit
                             string outputFile, 
                             string username, 
                             string password,
-                            string runMode = "P")
+                            string runMode = null)
         {
             XElement hcai = new XElement("SubmissionResult");
             try
             {
                 IDataItem result;
-                if (runMode == "P")
+                if ((runMode ?? innerRunMode) == "P")
                 {
                     result = _toolkit.submit(username, password, innerDoc);
                     if(result != null)
@@ -141,7 +142,7 @@ namespace XPMSToolkit
                     }
                     else
                     {
-                        outputFile = inputFile.Replace(".xml", "R.xml");    
+                        outputFile = Path.Combine(Path.GetDirectoryName(inputFile), Path.GetFileNameWithoutExtension(inputFile) + "R.xml");    
                     }                    
                 }
 

@@ -122,6 +122,9 @@ namespace XPMSToolkit
                 case sInvalidHCAIDocument:
                     sMessage += "Input file does not contain proper HCAI information.";
                     break;
+                case sOCFTypeIsNotSupported:
+                    sMessage += "The OCF type of the input file is not supported.";
+                    break;
                 case sXMLCreationFailed:
                     sMessage += "Failed to create XML file.";
                     break;
