@@ -55,11 +55,11 @@ namespace PMSToolkit.DataObjects
     {
         if(text == "") return("");
 
-        string datePart = text.Substring(0, 14);
-        string offsetPart = text.Substring(14, (text.Length-14));
+        string datePart = text.PadRight(14, '0').Substring(0, 14);
+        string offsetPart = text.Length > 14 ? text.Substring(14, (text.Length-14)) : "";
 
             return(DateTime.ParseExact(datePart, "yyyyMMddHHmmss", (System.IFormatProvider)null).ToString("yyyy-MM-ddTHH:mm:ss") 
-                + offsetPart.Substring(0, offsetPart.Length - 2) + ":" + offsetPart.Substring(offsetPart.Length - 2, 2));
+                + (offsetPart == "" ? "" : offsetPart.Substring(0, offsetPart.Length - 2) + ":" + offsetPart.Substring(offsetPart.Length - 2, 2)));
     }
 
     public static string convertNeCSTTelephoneNumberToNative(string text)
@@ -89,7 +89,7 @@ namespace PMSToolkit.DataObjects
         {
         if(text.Length >  19)
         {
-            return(text.Substring(20, 4));
+            return(text.Substring(20, Math.Min(4, text.Length - 20)));
         }
         else
         {

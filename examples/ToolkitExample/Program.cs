@@ -89,7 +89,12 @@ namespace ToolkitExample
                 }
                 string number = result.getValue(documentNumber);
                 print("Next adjuster response", number + " " + type + ", " + approvedLines(result) + " approved line items");
-                print("Adjuster response " + number + " acknowledged", toolkit.sendAdjusterResponseAck(user, password, number) == null ? null : "yes");
+                bool acknowledged = toolkit.sendAdjusterResponseAck(user, password, number) != null;
+                print("Adjuster response " + number + " acknowledged", acknowledged ? "yes" : null);
+                if (!acknowledged)
+                {
+                    break;
+                }
             }
             result = toolkit.adjusterResponse(user, password, ocf22Number);
             print("Adjuster response of " + ocf22Number, result == null ? null : result.getValue(documentNumber) + ", " + approvedLines(result) + " approved line items");

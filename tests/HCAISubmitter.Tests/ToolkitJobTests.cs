@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.ServiceModel;
 using System.Xml.Linq;
 using PMSToolkit;
 using PMSToolkit.DataObjects;
@@ -44,10 +45,12 @@ namespace HCAISubmitter.Tests
         public void AACNIsNumbered()
         {
             Toolkit toolkit = new Toolkit();
+            OperationContext context = OperationContext.Current;
 
             IDataItem result = toolkit.submit(StandIn.User, StandIn.Password, NewAACN(toolkit, "21.50"));
 
             Assert.Matches("^[0-9]+$", result.getValue("/hcai:AACNResponse/hcai:DocumentNumber"));
+            Assert.Same(context, OperationContext.Current);
         }
 
         [Fact]

@@ -170,9 +170,9 @@ namespace PMSToolkit.ToolkitError
                     string ocfError;
                     try
                     {
-                        errorLocationValue = xmlDoc.SelectSingleNode(GetErrorNodeValue(i, "location[1]")).InnerText;
-                        errorXpath = xmlDoc.SelectSingleNode(GetErrorNodeValue(i, "location[2]")).InnerText;
-                        ocfError = xmlDoc.SelectSingleNode(GetErrorNodeValue(i, "text")).InnerText;
+                        errorLocationValue = xmlDoc.SelectSingleNode(GetAACNErrorNodeValue(i, "location[1]")).InnerText;
+                        errorXpath = xmlDoc.SelectSingleNode(GetAACNErrorNodeValue(i, "location[2]")).InnerText;
+                        ocfError = xmlDoc.SelectSingleNode(GetAACNErrorNodeValue(i, "text")).InnerText;
                     }
                     catch (Exception ex)
                     {
@@ -215,7 +215,7 @@ namespace PMSToolkit.ToolkitError
                 {
                     try
                     {
-                        errorDesc = errorDesc + xmlDoc.SelectSingleNode(GetErrorNodeValue(i, "text")).InnerText;
+                        errorDesc = errorDesc + xmlDoc.SelectSingleNode(GetAACNErrorNodeValue(i, "text")).InnerText;
                         errorDesc = errorDesc + "\r\n";
                     }
                     catch (Exception ex)
@@ -238,9 +238,9 @@ namespace PMSToolkit.ToolkitError
                 {
                     try
                     {
-                        errorDesc = errorDesc + xmlDoc.SelectSingleNode(GetErrorNodeValue(i, "text")).InnerText;
+                        errorDesc = errorDesc + xmlDoc.SelectSingleNode(GetAACNErrorNodeValue(i, "text")).InnerText;
                         errorDesc = errorDesc + " Location: ";
-                        errorDesc = errorDesc + xmlDoc.SelectSingleNode(GetErrorNodeValue(i, "location")).InnerText;
+                        errorDesc = errorDesc + xmlDoc.SelectSingleNode(GetAACNErrorNodeValue(i, "location")).InnerText;
                         errorDesc = errorDesc + "\r\n";
                     }
                     catch (Exception ex)
@@ -265,6 +265,11 @@ namespace PMSToolkit.ToolkitError
 		{
 			return String.Format(@"/hl7:*/hl7:acknowledgement/hl7:acknowledgementDetail[{0}]/hl7:" + nodeName, index);
 		}
+
+        private string GetAACNErrorNodeValue(int index, string nodeName)
+        {
+            return String.Format(@"/AACNResponse/Error[{0}]/" + nodeName, index);
+        }
 
 		public int GetValidationErrorValue(LineItemType lineItemType)
         {

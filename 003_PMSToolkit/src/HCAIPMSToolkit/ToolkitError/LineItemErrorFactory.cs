@@ -57,7 +57,7 @@ namespace PMSToolkit.ToolkitError
 
         private static int GetIndex(MatchCollection indexes, int position)
         {
-            return position < 0 ? 0 : Int32.Parse(indexes[position].Groups[1].Value);
+            return position < 0 || position >= indexes.Count ? 0 : Int32.Parse(indexes[position].Groups[1].Value);
         }
     }
 }

@@ -15,7 +15,7 @@ namespace PMSToolkit.Action
     /// </summary>
     internal abstract class BaseAction : IAction
     {
-        private OperationContextScope objOperationContextScope;
+        protected OperationContextScope objOperationContextScope;
 
         /// <summary>
         /// This is a helper method to Create a custom header and include the Credentials.
@@ -88,6 +88,7 @@ namespace PMSToolkit.Action
             }
             finally
             {
+                objOperationContextScope.Dispose();
                 client.Close();
                 client = null;
             }

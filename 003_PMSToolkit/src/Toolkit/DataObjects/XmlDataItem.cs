@@ -97,7 +97,8 @@ namespace PMSToolkit.DataObjects
             }
             catch(Exception ex)
             {
-                // Do nothing.
+                // Not a node path: no match.
+                xmnRef = null;
             }
 
             if (key.StartsWith("sub"))

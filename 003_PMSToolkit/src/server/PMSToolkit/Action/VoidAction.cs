@@ -24,7 +24,7 @@ namespace PMSToolkit.Action
             xmlResp.LoadXml(sResp);
             XmlNode rootNode = xmlResp.SelectSingleNode("/");
 
-            if (rootNode.FirstChild.Name.ToString() != "FICR_IN630104UV02")
+            if (xmlResp.DocumentElement.Name != "FICR_IN630104UV02")
                 return base.isResponseSuccess(responseData);
 
             return (sResp.Length > 0);

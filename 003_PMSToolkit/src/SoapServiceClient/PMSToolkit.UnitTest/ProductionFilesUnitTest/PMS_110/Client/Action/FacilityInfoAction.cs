@@ -50,6 +50,7 @@ namespace PMSToolkit.Action
             }
             finally
             {
+                objOperationContextScope.Dispose();
                 facilityInfo.Close();
                 facilityInfo = null;
             }

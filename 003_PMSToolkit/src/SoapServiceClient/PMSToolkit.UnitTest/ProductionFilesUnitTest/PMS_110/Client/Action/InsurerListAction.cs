@@ -50,6 +50,7 @@ namespace PMSToolkit.Action
             }
             finally
             {
+                objOperationContextScope.Dispose();
                 insurerList.Close();
                 insurerList = null;
             }

@@ -66,6 +66,7 @@ namespace PMSToolkit.Action
 			}
 			finally
 			{
+				objOperationContextScope.Dispose();
 				pmsServiceClient.Close();
 				pmsServiceClient = null;
 			}

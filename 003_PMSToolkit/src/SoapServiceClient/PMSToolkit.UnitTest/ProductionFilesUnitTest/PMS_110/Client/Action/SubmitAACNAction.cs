@@ -89,6 +89,7 @@ namespace PMSToolkit.Action
 			}
 			finally
 			{
+				objOperationContextScope.Dispose();
 				submitAACN.Close();
 				submitAACN = null;
 			}

@@ -49,6 +49,7 @@ namespace PMSToolkit.Action
             }
             finally
             {
+                objOperationContextScope.Dispose();
                 updateFacilityInfo.Close();
                 updateFacilityInfo = null;
             }
