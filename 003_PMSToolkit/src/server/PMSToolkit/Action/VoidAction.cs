@@ -22,7 +22,6 @@ namespace PMSToolkit.Action
             string sResp = responseData.getValue(key.PMSResponseMessageKey);
             XmlDocument xmlResp = new XmlDocument();
             xmlResp.LoadXml(sResp);
-            XmlNode rootNode = xmlResp.SelectSingleNode("/");
 
             if (xmlResp.DocumentElement.Name != "FICR_IN630104UV02")
                 return base.isResponseSuccess(responseData);
