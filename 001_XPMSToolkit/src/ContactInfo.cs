@@ -27,11 +27,11 @@ namespace XPMSToolkit
 
             if (String.IsNullOrEmpty(username))
             {
-                errorType = "202";
+                errorType = ErrorTypeCode.sUserNameNotProvided;
             }
             else if (String.IsNullOrEmpty(password))
             {
-                errorType = "203";
+                errorType = ErrorTypeCode.sPasswordNotProvided;
             }
             else
             {
@@ -45,8 +45,7 @@ namespace XPMSToolkit
                 {
                     SubmissionResult result = new SubmissionResult(facilityInfo, _toolkit.error);
                     resultMessage = result.GetResultMessage();
-                    IError error = _toolkit.error;
-                    errorType = error.getErrorType();
+                    errorType = _toolkit.error.getErrorType();
                 }
                 else
                 {
@@ -83,7 +82,6 @@ namespace XPMSToolkit
                 {
                     facilityItems = facilityInfo.getList(LineItemType.FacilityLineItem); //invoke a second time to fix PMS timing issue
                 }
-                FacilityKeys fk = new FacilityKeys();
                 if (facilityItems.Count > 0)
                 {
                     rv = (IDataItem)facilityItems[0];

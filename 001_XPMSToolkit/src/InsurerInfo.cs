@@ -13,16 +13,16 @@ namespace XPMSToolkit {
         }
 
         /// <summary>
-        /// Specify Valvirel server user name and password
+        /// Specify HCAI server user name and password
         /// </summary>
         public void setAuthentication(string username, string password) {
             this.username = username;
             this.password = password;
             resultMessage = null;
             if (string.IsNullOrEmpty(username)) {
-                errorType = "202";
+                errorType = ErrorTypeCode.sUserNameNotProvided;
             } else if (string.IsNullOrEmpty(password)) {
-                errorType = "203";
+                errorType = ErrorTypeCode.sPasswordNotProvided;
             } else {
                 errorType = "000";
             }
@@ -46,20 +46,20 @@ namespace XPMSToolkit {
         }
 
         public string getInsurerByIndex(int index) {
-            string InsurerInfo = "";
+            string insurerText = "";
             IDataItem insurer = (IDataItem)insurerList[index];
             if (insurer != null) {
                 InsurerLineItemKeys Insurer_Keys = new InsurerLineItemKeys();
                 string insurerID = insurer.getValue(Insurer_Keys.Insurer_ID);
                 string insurerName = insurer.getValue(Insurer_Keys.Insurer_Name);
                 string insurerStatus = insurer.getValue(Insurer_Keys.Insurer_Status);
-                InsurerInfo = insurerID + ",\"" + insurerName + "\",\"" + insurerStatus + "\"";
+                insurerText = insurerID + ",\"" + insurerName + "\",\"" + insurerStatus + "\"";
             }
-            return InsurerInfo;
+            return insurerText;
         }
 
         public string getBranchListByInsurerIndex(int index) {
-            string InsurerBranchList = "";
+            string branchListText = "";
             IDataItem insurer = (IDataItem)insurerList[index];
             if (insurer != null) {
                 IList branchList = insurer.getList(LineItemType.BranchLineItem);
@@ -70,21 +70,21 @@ namespace XPMSToolkit {
                     string branchName = branch.getValue(branch_keys.Branch_Name);
                     string branchStatus = branch.getValue(branch_keys.Branch_Status);
                     if (i > 0) {
-                        InsurerBranchList += "\n";
+                        branchListText += "\n";
                     }
-                    InsurerBranchList = InsurerBranchList + branchID + ",\"" + branchName + "\",\"" + branchStatus + "\"";
+                    branchListText = branchListText + branchID + ",\"" + branchName + "\",\"" + branchStatus + "\"";
                 }
             }
-            return InsurerBranchList;
+            return branchListText;
         }
 
         public string getAllInsurerInfo() {
-            string InsurerList = "";
+            string insurerListText = "";
             for (int index = 0; index < count; index++) {
                 IDataItem insurer = (IDataItem)insurerList[index];
                 if (insurer != null) {
                     if (index > 0) {
-                        InsurerList += "\n";
+                        insurerListText += "\n";
                     }
                     InsurerLineItemKeys Insurer_Keys = new InsurerLineItemKeys();
                     string sInsurer = "\"" + insurer.getValue(Insurer_Keys.Insurer_ID) + "\",\"" + insurer.getValue(Insurer_Keys.Insurer_Name) + "\",\"" + insurer.getValue(Insurer_Keys.Insurer_Status) + "\",";
@@ -92,21 +92,21 @@ namespace XPMSToolkit {
                     IList branchList = insurer.getList(LineItemType.BranchLineItem);
                     BranchLineItemKeys branch_keys = new BranchLineItemKeys();
                     if (branchList.Count == 0) {
-                        InsurerList += sInsurer;
+                        insurerListText += sInsurer;
                     }
                     for (int i = 0; i < branchList.Count; i++) {
                         IDataItem branch = (IDataItem)branchList[i];
                         string sBranch = "\"" + branch.getValue(branch_keys.Branch_ID) + "\",\"" + branch.getValue(branch_keys.Branch_Name) + "\",\"" + branch.getValue(branch_keys.Branch_Status) + "\"";
                         if (i > 0) {
-                            InsurerList += "\n";
+                            insurerListText += "\n";
                         }
-                        InsurerList = InsurerList + sInsurer + sBranch;
+                        insurerListText = insurerListText + sInsurer + sBranch;
                     }
 
                 }
             }
 
-            return InsurerList;
+            return insurerListText;
         }
 
         /// <summary>
@@ -115,15 +115,15 @@ namespace XPMSToolkit {
         /// <param name="outputFile"></param>
         public void getInsurerProfile(string outputFile) {
             //Write to an xml file
-            XmlTextWriter insurers = new XmlTextWriter(outputFile, System.Text.Encoding.UTF8);
+            XmlTextWriter twInsurers = new XmlTextWriter(outputFile, System.Text.Encoding.UTF8);
             try {
                 //Set the Formatting to indented for Writer 
-                insurers.WriteStartDocument(true);
-                insurers.Formatting = Formatting.Indented;
-                insurers.Indentation = 2;
+                twInsurers.WriteStartDocument(true);
+                twInsurers.Formatting = Formatting.Indented;
+                twInsurers.Indentation = 2;
 
-                insurers.WriteStartElement("Insurers");
-                insurers.WriteAttributeString("Count", count.ToString());
+                twInsurers.WriteStartElement("Insurers");
+                twInsurers.WriteAttributeString("Count", count.ToString());
                 for (int index = 0; index < count; index++) {
                     IDataItem insurer = (IDataItem)insurerList[index];
                     if (insurer != null) {
@@ -131,33 +131,33 @@ namespace XPMSToolkit {
                         string insurerID = insurer.getValue(Insurer_Keys.Insurer_ID);
                         string insurerName = insurer.getValue(Insurer_Keys.Insurer_Name);
                         string insurerStatus = insurer.getValue(Insurer_Keys.Insurer_Status);
-                        insurers.WriteStartElement("Insurer");
-                        insurers.WriteAttributeString("ID", insurerID);
-                        insurers.WriteAttributeString("Name", insurerName);
-                        insurers.WriteAttributeString("Status", insurerStatus);
+                        twInsurers.WriteStartElement("Insurer");
+                        twInsurers.WriteAttributeString("ID", insurerID);
+                        twInsurers.WriteAttributeString("Name", insurerName);
+                        twInsurers.WriteAttributeString("Status", insurerStatus);
 
                         IList branchList = insurer.getList(LineItemType.BranchLineItem);
                         BranchLineItemKeys Branch_Key = new BranchLineItemKeys();
 
                         for (int i = 0; i < branchList.Count; i++) {
                             IDataItem branch = (IDataItem)branchList[i];
-                            insurers.WriteStartElement("Branch");
-                            insurers.WriteAttributeString("ID", branch.getValue(Branch_Key.Branch_ID));
-                            insurers.WriteAttributeString("Name", branch.getValue(Branch_Key.Branch_Name));
-                            insurers.WriteAttributeString("Status", branch.getValue(Branch_Key.Branch_Status));
-                            insurers.WriteEndElement();
+                            twInsurers.WriteStartElement("Branch");
+                            twInsurers.WriteAttributeString("ID", branch.getValue(Branch_Key.Branch_ID));
+                            twInsurers.WriteAttributeString("Name", branch.getValue(Branch_Key.Branch_Name));
+                            twInsurers.WriteAttributeString("Status", branch.getValue(Branch_Key.Branch_Status));
+                            twInsurers.WriteEndElement();
 
                         }
-                        insurers.WriteEndElement();
+                        twInsurers.WriteEndElement();
 
                     }
 
                 }
-                insurers.WriteEndElement();
-                insurers.WriteEndDocument();
+                twInsurers.WriteEndElement();
+                twInsurers.WriteEndDocument();
             } finally {
                 //Close the xmtextwriter
-                insurers.Close();
+                twInsurers.Close();
             }
         }
     }

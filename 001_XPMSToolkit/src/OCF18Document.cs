@@ -57,12 +57,12 @@ namespace XPMSToolkit
 			addValue(this.ocf18Keys.Insurer_PolicyHolder_Name_LastName, policyHolderLastName);
 		}
 
-		public void addOtherInsuranceKeys(string isThereOtherInsuranceCoverage, string mOHAvailable
+		public void addOtherInsuranceKeys(string isThereOtherInsuranceCoverage, string mohAvailable
 			, string insurer1ID, string insurer1Name, string insurer1PolicyNumber, string insurer1PlanMemberFirstName, string insurer1PlanMemberLastName
 			, string insurer2ID, string insurer2Name, string insurer2PolicyNumber, string insurer2PlanMemberFirstName, string insurer2PlanMemberLastName)
 		{
 			addValue(this.ocf18Keys.OCF18_OtherInsurance_IsThereOtherInsuranceCoverage, isThereOtherInsuranceCoverage);
-			addValue(this.ocf18Keys.OCF18_OtherInsurance_MOHAvailable, mOHAvailable);
+			addValue(this.ocf18Keys.OCF18_OtherInsurance_MOHAvailable, mohAvailable);
 			addValue(this.ocf18Keys.OCF18_OtherInsurance_OtherInsurers_Insurer1_ID, insurer1ID);
 			addValue(this.ocf18Keys.OCF18_OtherInsurance_OtherInsurers_Insurer1_Name, insurer1Name);
 			addValue(this.ocf18Keys.OCF18_OtherInsurance_OtherInsurers_Insurer1_PolicyNumber, insurer1PolicyNumber);

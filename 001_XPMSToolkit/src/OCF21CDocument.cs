@@ -337,16 +337,16 @@ namespace XPMSToolkit
             {    
                 if (secondaryProviderRegistryID1 != null)
                 {
-                    GS21CPAFSecondaryProviderProfessionLineItemKeys gS21CPAFSecondaryProviderProfessionLineItemKeys = new GS21CPAFSecondaryProviderProfessionLineItemKeys();
+                    GS21CPAFSecondaryProviderProfessionLineItemKeys secondaryProviderKeys = new GS21CPAFSecondaryProviderProfessionLineItemKeys();
                     IDataItem secondaryProvider1LineItem = lineItem.newLineItem(LineItemType.PAFSecondaryProviderProfessionLineItem);
-                    secondaryProvider1LineItem.addValue(gS21CPAFSecondaryProviderProfessionLineItemKeys.OCF21C_PAFReimbursableFees_Items_Item_SecondaryProviderData_Providers_Provider_ProviderReference_ProviderRegistryID, secondaryProviderRegistryID1);
-                    secondaryProvider1LineItem.addValue(gS21CPAFSecondaryProviderProfessionLineItemKeys.OCF21C_PAFReimbursableFees_Items_Item_SecondaryProviderData_Providers_Provider_ProviderReference_Occupation, secondaryProviderOccupation1);
+                    secondaryProvider1LineItem.addValue(secondaryProviderKeys.OCF21C_PAFReimbursableFees_Items_Item_SecondaryProviderData_Providers_Provider_ProviderReference_ProviderRegistryID, secondaryProviderRegistryID1);
+                    secondaryProvider1LineItem.addValue(secondaryProviderKeys.OCF21C_PAFReimbursableFees_Items_Item_SecondaryProviderData_Providers_Provider_ProviderReference_Occupation, secondaryProviderOccupation1);
                     lineItem.addLineItem(secondaryProvider1LineItem);
                     if (!string.IsNullOrEmpty(secondaryProviderRegistryID2) && (secondaryProviderRegistryID2 != null))
                     {
                         IDataItem secondaryProvider2LineItem = lineItem.newLineItem(LineItemType.PAFSecondaryProviderProfessionLineItem);
-                        secondaryProvider2LineItem.addValue(gS21CPAFSecondaryProviderProfessionLineItemKeys.OCF21C_PAFReimbursableFees_Items_Item_SecondaryProviderData_Providers_Provider_ProviderReference_ProviderRegistryID, secondaryProviderRegistryID2);
-                        secondaryProvider2LineItem.addValue(gS21CPAFSecondaryProviderProfessionLineItemKeys.OCF21C_PAFReimbursableFees_Items_Item_SecondaryProviderData_Providers_Provider_ProviderReference_Occupation, secondaryProviderOccupation2);
+                        secondaryProvider2LineItem.addValue(secondaryProviderKeys.OCF21C_PAFReimbursableFees_Items_Item_SecondaryProviderData_Providers_Provider_ProviderReference_ProviderRegistryID, secondaryProviderRegistryID2);
+                        secondaryProvider2LineItem.addValue(secondaryProviderKeys.OCF21C_PAFReimbursableFees_Items_Item_SecondaryProviderData_Providers_Provider_ProviderReference_Occupation, secondaryProviderOccupation2);
                         lineItem.addLineItem(secondaryProvider2LineItem);
                     }
 

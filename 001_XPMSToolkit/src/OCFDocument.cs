@@ -97,7 +97,7 @@ namespace XPMSToolkit
                             string password,
                             string runMode = null)
         {
-            XElement hcai = new XElement("SubmissionResult");
+            XElement resultElement = new XElement("SubmissionResult");
             try
             {
                 IDataItem result;
@@ -110,28 +110,27 @@ namespace XPMSToolkit
                         errorType = "000";
                         SubmitResponseKeys sKeys = new SubmitResponseKeys();
 
-                        string hcaiDocNumbere = (result.getValue(sKeys.HCAI_Document_Number)).ToString();
-                        hcai.Add(new XElement("Result", "Succeeded"));
-                        hcai.Add(new XElement("TypeCode", errorType));
-                        hcai.Add(new XElement("HCAI_Document_Number", hcaiDocNumbere));
+                        string hcaiDocNumber = (result.getValue(sKeys.HCAI_Document_Number)).ToString();
+                        resultElement.Add(new XElement("Result", "Succeeded"));
+                        resultElement.Add(new XElement("TypeCode", errorType));
+                        resultElement.Add(new XElement("HCAI_Document_Number", hcaiDocNumber));
                     }
                     else
                     {
                         resultMessage = (new SubmissionResult(result,_toolkit.error)).GetResultMessage();
-                        IError error = _toolkit.error;
-                        errorType = error.getErrorType();                        
-                        hcai.Add(new XElement("Result", "Failed"));
-                        hcai.Add(new XElement("TypeCode", errorType));
-                        hcai.Add(new XElement("ErrorDescription", getErrorDescription()));
-                        hcai.Add(new XElement("ErrorDetail", getErrorDetail()));
+                        errorType = _toolkit.error.getErrorType();                        
+                        resultElement.Add(new XElement("Result", "Failed"));
+                        resultElement.Add(new XElement("TypeCode", errorType));
+                        resultElement.Add(new XElement("ErrorDescription", getErrorDescription()));
+                        resultElement.Add(new XElement("ErrorDetail", getErrorDetail()));
                     }
                 }
                 else //Test does not create HCAI document number or perform network operation             
                 {
                     errorType = "000";
-                    hcai.Add(new XElement("Result", "Test passed!"));
-                    hcai.Add(new XElement("TypeCode", errorType));
-                    hcai.Add(new XElement("HCAI_Document_Number", "-1"));
+                    resultElement.Add(new XElement("Result", "Test passed!"));
+                    resultElement.Add(new XElement("TypeCode", errorType));
+                    resultElement.Add(new XElement("HCAI_Document_Number", "-1"));
                 }
 
                 if (String.IsNullOrEmpty(outputFile))
@@ -147,7 +146,7 @@ namespace XPMSToolkit
                 }
 
                 XElement root = XDocument.Load(inputFile).Element("Document");
-                root.Element("HCAI").LastNode.AddAfterSelf(hcai);
+                root.Element("HCAI").LastNode.AddAfterSelf(resultElement);
 
                 try
                 {
@@ -155,12 +154,12 @@ namespace XPMSToolkit
                 }
                 catch (Exception)
                 {
-                    errorType = "997";
+                    errorType = ErrorTypeCode.sXMLCreationFailed;
                 }
             }
             catch (Exception)
             {
-                errorType = "999";
+                errorType = ErrorTypeCode.sSubmissionError;
             }
             return errorType;
         }

@@ -31,12 +31,12 @@ namespace XPMSToolkit
             }
 
             string sErrorType = GetErrorType();
-            if (sErrorType == "103")
+            if (sErrorType == ErrorTypeCode.sValidationFailed)
             {
                 return SubmissionResultType.ValidationError;
             }
 
-            if (sErrorType == "903")
+            if (sErrorType == ErrorTypeCode.sHCAISystemError)
             {
                 return SubmissionResultType.HCAIException;
             }
@@ -67,8 +67,7 @@ namespace XPMSToolkit
                 {
                     string sKeyValue = prop.GetValue(keyObject, null).ToString();
                     string sOutputValue = GetOutputValueForKey(sKeyValue, item);
-                    string sKeyValueMessage = ":\t" + sOutputValue + " : \"" + prop.Name + "\" : \"" + sKeyValue + "\"" + sEOL;
-                    return sKeyValueMessage;
+                    return ":\t" + sOutputValue + " : \"" + prop.Name + "\" : \"" + sKeyValue + "\"" + sEOL;
                 }
             }
 
@@ -125,42 +124,42 @@ namespace XPMSToolkit
                 sTrailer = String.Format(sEOL + "- - - - -" + sEOL + "Wrong error code string returned from server (\"{0}\") - code should be three characters long.", m_errorImage.getErrorType());
             }
 
-            string sExceptionType = ErrorTypeCode.Message(GetErrorType());
+            string sCodeMessage = ErrorTypeCode.Message(GetErrorType());
             switch (GetErrorType())
             {
-                case "101":
-                case "102":
-                case "104":
-                case "106":
-                case "107":
-                case "108":
-                case "109":
-                case "111":
-                case "112":
-                case "113":
-                case "114":
-                case "115":
-                case "901":
-                case "902":
-                case "202":
-                case "203":
-                    sMsg = sExceptionType;
+                case ErrorTypeCode.sPreviouslySubmitted:
+                case ErrorTypeCode.sInsurerOrBranchDoesNotExist:
+                case ErrorTypeCode.sInvalidAssociatedPlanNumber:
+                case ErrorTypeCode.sCannotVoid:
+                case ErrorTypeCode.sDocumentDoesNotExist:
+                case ErrorTypeCode.sUserCouldNotBeAuthenticated:
+                case ErrorTypeCode.sUserCouldNotBeAuthorized:
+                case ErrorTypeCode.sAdjRespAckAdjudicationError:
+                case ErrorTypeCode.sOCFVersionNotValidError:
+                case ErrorTypeCode.sServerIsBusy:
+                case ErrorTypeCode.sInvalidRequest:
+                case ErrorTypeCode.sActivityListDateError:
+                case ErrorTypeCode.sInvalidNeCSTMessage:
+                case ErrorTypeCode.sUnsupportedNeCSTMessage:
+                case ErrorTypeCode.sUserNameNotProvided:
+                case ErrorTypeCode.sPasswordNotProvided:
+                    sMsg = sCodeMessage;
                     break;
 
-                case "903":
-                    sMsg = String.Format(sExceptionType + "Internal exception message: '{0}'.", m_errorImage.getErrorDescription());
+                case ErrorTypeCode.sHCAISystemError:
+                    sMsg = String.Format(sCodeMessage + "Internal exception message: '{0}'.", m_errorImage.getErrorDescription());
                     break;
 
-                case "103":
+                case ErrorTypeCode.sValidationFailed:
                     sMsg = GetValidationErrors();
                     break;
 
-                case "201":
-                    sMsg = String.Format(sExceptionType + "  " + sEOL + sEOL + "Inner Exception Message: \"{0}\".", m_errorImage.getErrorDescription());
+                case ErrorTypeCode.sToolkitError:
+                    sMsg = String.Format(sCodeMessage + "  " + sEOL + sEOL + "Inner Exception Message: \"{0}\".", m_errorImage.getErrorDescription());
                     break;
 
                 default:
-                    sMsg = String.Format(sExceptionType + sEOL + "(Error Code: '{0}';  Internal Error Description: '{1}'.", m_errorImage.getValidationErrorCode(), m_errorImage.getErrorDescription());
+                    sMsg = String.Format(sCodeMessage + sEOL + "(Error Code: '{0}';  Internal Error Description: '{1}'.", m_errorImage.getValidationErrorCode(), m_errorImage.getErrorDescription());
                     break;
             }
 

@@ -30,21 +30,21 @@ namespace XPMSToolkit
 
             if( DocumentType == constAACN )
             {
-                PMSToolkit.DataObjects.AACNSubmitErrorResponseKeys PMSKeys =
+                PMSToolkit.DataObjects.AACNSubmitErrorResponseKeys aacnKeys =
                     new PMSToolkit.DataObjects.AACNSubmitErrorResponseKeys();
 
-                m_PMSDocumentKey = KeyAndValueMessage( PMSKeys, toolkitError, "PMSFields_PMSDocumentKey" );
-                m_PMSPatientKey = KeyAndValueMessage( PMSKeys, toolkitError, "PMSFields_PMSPatientKey" );
-                m_Xpath = KeyAndValueMessage( PMSKeys, toolkitError, "XPath" );
+                m_PMSDocumentKey = KeyAndValueMessage( aacnKeys, toolkitError, "PMSFields_PMSDocumentKey" );
+                m_PMSPatientKey = KeyAndValueMessage( aacnKeys, toolkitError, "PMSFields_PMSPatientKey" );
+                m_Xpath = KeyAndValueMessage( aacnKeys, toolkitError, "XPath" );
             }
 
             foreach ( PMSToolkit.ToolkitError.ErrorDescription desc in toolkitError.getErrorList() )
 			{
                 string sKey = desc.getKey();
                 string sDesc = desc.getDescription();
-                string nValCode = desc.getValidationMessageErrorCode();
+                string sValCode = desc.getValidationMessageErrorCode();
 
-                ToolkitErrorDescription image = new ToolkitErrorDescription( sKey, sDesc, nValCode );
+                ToolkitErrorDescription image = new ToolkitErrorDescription( sKey, sDesc, sValCode );
                 m_lstErrors.Add(image);
 			}
 
@@ -153,7 +153,7 @@ namespace XPMSToolkit
             }
             catch (Exception e)
             {
-                if (e.Message.StartsWith("Key not found in response."))
+                if (e.Message.StartsWith(SubmissionResult.sKeyNotFoundMessage))
                 {
                     sValue = "-- Key not found in response. --";
                     sValue = sValue.PadRight(40);
