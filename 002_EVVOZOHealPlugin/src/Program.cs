@@ -9,17 +9,17 @@ namespace HCAISubmitterCmd
     {
         static void Main(string[] args)
         {
-            Boolean ExeudtedFlag = Environment.GetCommandLineArgs().Length > 4;
-            if (ExeudtedFlag)
+            Boolean executedFlag = Environment.GetCommandLineArgs().Length > 4;
+            if (executedFlag)
             {
-                ExeudtedFlag = false;
+                executedFlag = false;
                 string CommandType = Environment.GetCommandLineArgs()[1].ToUpper().Trim();
                 if (CommandType == "-D") //Submit document
                 {
                     string XMLFilePath = Environment.GetCommandLineArgs()[4];
                     if (File.Exists(XMLFilePath))
                     {
-                        ExeudtedFlag = true;
+                        executedFlag = true;
                         string sUserName = Environment.GetCommandLineArgs()[2];
                         string sPassword =Environment.GetCommandLineArgs()[3];
                         string sReportFilePath = "";
@@ -37,7 +37,7 @@ namespace HCAISubmitterCmd
                     }
                 } else if (CommandType == "-I") //Insurer Profile
                 {
-                    ExeudtedFlag = true;
+                    executedFlag = true;
                     string sUserName = Environment.GetCommandLineArgs()[2];
                     string sPassword = Environment.GetCommandLineArgs()[3];
                     string sReportFilePath =Environment.GetCommandLineArgs()[4];
@@ -52,7 +52,7 @@ namespace HCAISubmitterCmd
                     }
                 } else if (CommandType == "-P") //Provider Profile
                 {
-                    ExeudtedFlag = true;
+                    executedFlag = true;
                     string sUserName = Environment.GetCommandLineArgs()[2];
                     string sPassword = Environment.GetCommandLineArgs()[3];
                     string sReportFilePath = Environment.GetCommandLineArgs()[4];
@@ -68,7 +68,7 @@ namespace HCAISubmitterCmd
                     }
                 } else if (CommandType == "-F") //Facility Profile
                 {
-                    ExeudtedFlag = true;
+                    executedFlag = true;
                     string sUserName = Environment.GetCommandLineArgs()[2];
                     string sPassword = Environment.GetCommandLineArgs()[3];
                     string sReportFilePath = Environment.GetCommandLineArgs()[4];
@@ -84,7 +84,7 @@ namespace HCAISubmitterCmd
                     }
                 }
             }
-            if (!ExeudtedFlag)
+            if (!executedFlag)
             {
                 Console.WriteLine("You may miss necessary arguments to run this application.");
                 Console.WriteLine("Format:");
