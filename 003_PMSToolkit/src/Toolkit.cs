@@ -85,8 +85,7 @@ namespace PMSToolkit
 		/// </returns>
 		public IDataItem updateFacility()
 		{
-			IDataItem d = UserFactory.UpdateFaciliy();
-			return d;
+			return UserFactory.UpdateFacility();
 		}
 		/// <summary>
 		/// This function sends a non AACN/ AACN Document to HCAI.
@@ -415,10 +414,10 @@ namespace PMSToolkit
 
                 String responseMessage = responseDoc.getValue(
                     responseKeys.PMSResponseMessageKey);
-                System.Xml.XmlDocument docc = new System.Xml.XmlDocument();
-                docc.LoadXml(responseMessage);
+                System.Xml.XmlDocument responseXmlDoc = new System.Xml.XmlDocument();
+                responseXmlDoc.LoadXml(responseMessage);
 
-                docc.SelectSingleNode("/");
+                responseXmlDoc.SelectSingleNode("/");
 
                 // Fourth, get the response status of HCAI.
                 // If the response is a success, transform the document
@@ -525,10 +524,10 @@ namespace PMSToolkit
 
                 String responseMessage = responseDoc.getValue(
                     responseKeys.PMSResponseMessageKey);
-                System.Xml.XmlDocument docc = new System.Xml.XmlDocument();
-                docc.LoadXml(responseMessage);
+                System.Xml.XmlDocument responseXmlDoc = new System.Xml.XmlDocument();
+                responseXmlDoc.LoadXml(responseMessage);
 
-                docc.SelectSingleNode("/");
+                responseXmlDoc.SelectSingleNode("/");
 
                 // Fourth, get the response status of HCAI.
                 // If the response is a success, transform the document

@@ -14,10 +14,9 @@ namespace PMSToolkit
 		/// <param></param>
 		/// <returns>Newly created facility update file (IDataItem).
 		/// </returns>
-        public static Organization UpdateFaciliy()
+        public static Organization UpdateFacility()
         {
-            Organization d = new FacilityUpdate();
-            return d;
+            return new FacilityUpdate();
         }
 	}
 }

@@ -21,7 +21,7 @@ namespace PMSToolkit.Action
             string responseXml = responseData.getValue(keys.PMSResponseMessageKey);
             XmlDocument inXmlDoc = new XmlDocument();
             inXmlDoc.LoadXml(responseXml);
-            if (inXmlDoc.SelectSingleNode("/").FirstChild.Name.ToString() == "MCCI_IN000002UV01")
+            if (inXmlDoc.SelectSingleNode("/").FirstChild.Name == "MCCI_IN000002UV01")
             {
                 return base.isResponseSuccess(responseData);   //no detail/acknowledgement node signifies success
             }

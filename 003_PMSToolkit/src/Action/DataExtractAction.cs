@@ -14,15 +14,15 @@ namespace PMSToolkit.Action
              PMSResponseKeys keys = new PMSResponseKeys();
              string strResponseData = responseData.getValue(keys.PMSResponseMessageKey);
 
-             XmlDocument DE_IN = new XmlDocument();
-             DE_IN.LoadXml(strResponseData);
-             XmlNode nodeRoot = DE_IN.SelectSingleNode("/");
+             XmlDocument responseDoc = new XmlDocument();
+             responseDoc.LoadXml(strResponseData);
+             XmlNode nodeRoot = responseDoc.SelectSingleNode("/");
 
-             if ((nodeRoot.FirstChild != null) && (nodeRoot.FirstChild.Name.ToString() == "AACNDataExtract"))
+             if ((nodeRoot.FirstChild != null) && (nodeRoot.FirstChild.Name == "AACNDataExtract"))
              {
                  return base.isResponseSuccessAACN(responseData);
              }
-             else if ((nodeRoot.FirstChild.Name.ToString() == "QUCR_IN350104UV02"))
+             else if ((nodeRoot.FirstChild.Name == "QUCR_IN350104UV02"))
              {
                  return strResponseData.Length > 0;
              }

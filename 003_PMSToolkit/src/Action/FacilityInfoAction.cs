@@ -35,14 +35,13 @@ namespace PMSToolkit.Action
         {
             PMSServiceClient facilityInfo = new PMSServiceClient();
             AddCustomHeaderForPMS(username, password, facilityInfo);
-            string mystring = "";
+            string responseXml = "";
             PMSResponseKeys keys;
-            IDataItem data;
 
             // This call to the PMSServiceClient constructor will throw a System.UriFormatException if the URI has not been set correctly in the app.config file.
             try
             {
-                mystring = facilityInfo.GetFacilityInfo().OuterXml;
+                responseXml = facilityInfo.GetFacilityInfo().OuterXml;
             }
             catch(FaultException<ZALSAZO.HCAI.SoapExceptionWrapper.FaultExceptionDetail> e)
             {
@@ -60,25 +59,24 @@ namespace PMSToolkit.Action
                 try
                 {
                     System.IO.StreamWriter file = new System.IO.StreamWriter("HCAIResponse.xml");
-                    file.Write(mystring);
+                    file.Write(responseXml);
                     file.Close();
                 }
                 catch(Exception e) {}
             }
             keys = new PMSResponseKeys();
             PMSToolkit.DataObjects.ResponseMessage message = new ResponseMessage();
-            message.addValue(keys.PMSResponseMessageKey, mystring);
-            data = message;
-            return data;
+            message.addValue(keys.PMSResponseMessageKey, responseXml);
+            return message;
         }
 
         public override bool isResponseSuccess(IDataItem responseData)
         {
             PMSResponseKeys keys = new PMSResponseKeys();
             string strResponseData = responseData.getValue(keys.PMSResponseMessageKey);
-             XmlDocument FI_IN = new XmlDocument();
-             FI_IN.LoadXml(strResponseData);
-             XmlNode nodeRoot = FI_IN.SelectSingleNode("/");
+             XmlDocument responseDoc = new XmlDocument();
+             responseDoc.LoadXml(strResponseData);
+             XmlNode nodeRoot = responseDoc.SelectSingleNode("/");
              if (nodeRoot.FirstChild.Name == "Facility")
              {
                 return strResponseData.Length > 0;

@@ -35,14 +35,13 @@ namespace PMSToolkit.Action
         {
             PMSServiceClient insurerList = new PMSServiceClient();
             AddCustomHeaderForPMS(username, password, insurerList);
-            string requestString = String.Empty;
+            string responseXml = String.Empty;
             PMSResponseKeys keys;
-            IDataItem data;
             try
             {
                 XmlElement listElement = insurerList.GetInsurerList();
                 if (listElement != null)
-                    requestString = listElement.OuterXml;
+                    responseXml = listElement.OuterXml;
             }
             catch (FaultException<ZALSAZO.HCAI.SoapExceptionWrapper.FaultExceptionDetail> e)
             {
@@ -60,25 +59,24 @@ namespace PMSToolkit.Action
                 try
                 {
                     System.IO.StreamWriter file = new System.IO.StreamWriter("HCAIResponse.xml");
-                    file.Write(requestString);
+                    file.Write(responseXml);
                     file.Close();
                 }
                 catch(Exception e) {}
             }
             keys = new PMSResponseKeys();
             PMSToolkit.DataObjects.ResponseMessage message = new ResponseMessage();
-            message.addValue(keys.PMSResponseMessageKey, requestString);
-            data = message;
-            return data;
+            message.addValue(keys.PMSResponseMessageKey, responseXml);
+            return message;
         }
 
         public override bool isResponseSuccess(IDataItem responseData)
         {
             PMSResponseKeys keys = new PMSResponseKeys();
             string strResponseData = responseData.getValue(keys.PMSResponseMessageKey);
-            XmlDocument FI_IN = new XmlDocument();
-            FI_IN.LoadXml(strResponseData);
-            XmlNode nodeRoot = FI_IN.SelectSingleNode("/");
+            XmlDocument responseDoc = new XmlDocument();
+            responseDoc.LoadXml(strResponseData);
+            XmlNode nodeRoot = responseDoc.SelectSingleNode("/");
             if (nodeRoot.FirstChild.Name == "InsurerList")
             {
                 return strResponseData.Length > 0;

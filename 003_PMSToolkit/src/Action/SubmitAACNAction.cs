@@ -111,9 +111,8 @@ namespace PMSToolkit.Action
 
         private IDataItem doTransform(IDataItem data)
         {
-            IMapper mapper = AACNMapperfactory.newMapper(data, this);
-            IDataItem result = mapper.transform(data);
-            return result;
+            IMapper mapper = AACNMapperFactory.newMapper(data, this);
+            return mapper.transform(data);
         }
 
         public virtual IDataItem transformResponse(IDataItem responseData)

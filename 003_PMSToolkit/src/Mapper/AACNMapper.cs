@@ -62,7 +62,7 @@ namespace PMSToolkit.Mapper
     }
     #endregion
 
-    class AACNMapperfactory
+    class AACNMapperFactory
     {
         public static IMapper newMapper(IDataItem data, IAction action)
         {

@@ -9,15 +9,15 @@ namespace PMSToolkit.Mapper
 	{
 		public override IDataItem transform(IDataItem data)
 		{
-			PMSToolkit.DataObjects.PMSResponseKeys m_pmsKeys = new PMSToolkit.DataObjects.PMSResponseKeys();
-			string responseXml = data.getValue(m_pmsKeys.PMSResponseMessageKey);
+			PMSToolkit.DataObjects.PMSResponseKeys keys = new PMSToolkit.DataObjects.PMSResponseKeys();
+			string responseXml = data.getValue(keys.PMSResponseMessageKey);
 			XmlDocument doc = new XmlDocument();
 			doc.LoadXml(responseXml);
 
 			PMSToolkit.DataObjects.ActivityList responseData = new PMSToolkit.DataObjects.ActivityList();
 			responseData.Xmn = doc;
 			
-			return (IDataItem)responseData;
+			return responseData;
 		}
 	}
 }

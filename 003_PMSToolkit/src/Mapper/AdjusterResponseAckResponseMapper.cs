@@ -13,15 +13,15 @@ namespace PMSToolkit.Mapper
 
 		public override IDataItem transform(IDataItem data)
 		{
-			PMSToolkit.DataObjects.PMSResponseKeys m_pmsKeys = new PMSToolkit.DataObjects.PMSResponseKeys();
-			string responseXml = data.getValue(m_pmsKeys.PMSResponseMessageKey);
+			PMSToolkit.DataObjects.PMSResponseKeys keys = new PMSToolkit.DataObjects.PMSResponseKeys();
+			string responseXml = data.getValue(keys.PMSResponseMessageKey);
 			XmlDocument doc = new XmlDocument();
 			doc.LoadXml(responseXml);
 
 			PMSToolkit.DataObjects.AdjusterResponseAckResponse responseData = new PMSToolkit.DataObjects.AdjusterResponseAckResponse();
 			responseData.Xmn = doc;
 			
-			return (IDataItem)responseData;
+			return responseData;
 		}
 	}
 }

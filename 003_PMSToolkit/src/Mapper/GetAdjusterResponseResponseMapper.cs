@@ -48,7 +48,7 @@ namespace PMSToolkit.Mapper
 
             try
             {
-                if (xmlDoc.FirstChild.Name.ToString() == "AACNAdjusterResponse")
+                if (xmlDoc.FirstChild.Name == "AACNAdjusterResponse")
                 {
                     //if response is for an AACN rejection, then the treatmentandrequestform returned will be AACN type. Handle here
                     ocfType = "AACN";

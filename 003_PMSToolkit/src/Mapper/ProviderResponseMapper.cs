@@ -15,10 +15,10 @@ namespace PMSToolkit.Mapper
             XmlDocument resDoc = new XmlDocument();
             resDoc.LoadXml(responseXml);
 
-            String responseXPath = resDoc.InnerXml;
+            String innerXml = resDoc.InnerXml;
 
             ResponseMessage responseMessage = new ResponseMessage();
-            responseMessage.addValue(pmsResponseKeys.PMSResponseMessageKey, responseXPath);
+            responseMessage.addValue(pmsResponseKeys.PMSResponseMessageKey, innerXml);
             return responseMessage;
         }
     }

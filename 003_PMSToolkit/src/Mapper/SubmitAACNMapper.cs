@@ -102,7 +102,7 @@ namespace PMSToolkit.Mapper
 			//Initialize
 			IList aacnACSList = data.getList(LineItemType.AACNServicesLineItem);
 
-			PMSToolkit.DataObjects.AACNServicesLineItemKeys m_aacnServicesItemKeys = new PMSToolkit.DataObjects.AACNServicesLineItemKeys();
+			PMSToolkit.DataObjects.AACNServicesLineItemKeys servicesItemKeys = new PMSToolkit.DataObjects.AACNServicesLineItemKeys();
 
 			int splitCount = aacnACSList.Count;
 
@@ -115,13 +115,13 @@ namespace PMSToolkit.Mapper
 				aacnSchemaObject.AttendantCareServices[i].Assessed = new AttendantCareServicesAssessedType();
 				
 				aacnSchemaObject.AttendantCareServices[i].ACSItemID = 
-					(((IDataItem)aacnACSList[i]).getValue(m_aacnServicesItemKeys.AttendantCareServices_Item_ACSItemID));
+					(((IDataItem)aacnACSList[i]).getValue(servicesItemKeys.AttendantCareServices_Item_ACSItemID));
 				aacnSchemaObject.AttendantCareServices[i].PMSLineItemKey = 
-					(((IDataItem)aacnACSList[i]).getValue(m_aacnServicesItemKeys.AttendantCareServices_Item_PMSLineItemKey));
+					(((IDataItem)aacnACSList[i]).getValue(servicesItemKeys.AttendantCareServices_Item_PMSLineItemKey));
 				aacnSchemaObject.AttendantCareServices[i].Assessed.Minutes =
-					(((IDataItem)aacnACSList[i]).getValue(m_aacnServicesItemKeys.AttendantCareServices_Item_Assessed_Minutes));
+					(((IDataItem)aacnACSList[i]).getValue(servicesItemKeys.AttendantCareServices_Item_Assessed_Minutes));
 				aacnSchemaObject.AttendantCareServices[i].Assessed.TimesPerWeek=
-					(((IDataItem)aacnACSList[i]).getValue(m_aacnServicesItemKeys.AttendantCareServices_Item_Assessed_TimesPerWeek));							
+					(((IDataItem)aacnACSList[i]).getValue(servicesItemKeys.AttendantCareServices_Item_Assessed_TimesPerWeek));							
 			}
 		}
 
@@ -130,7 +130,7 @@ namespace PMSToolkit.Mapper
 			//Initialize
 			IList assessedPartList = data.getList(LineItemType.AACNAssessedPart);
 
-			PMSToolkit.DataObjects.AACNAssessedPartKeys m_aacnAssessedPartKeys = new PMSToolkit.DataObjects.AACNAssessedPartKeys();
+			PMSToolkit.DataObjects.AACNAssessedPartKeys assessedPartKeys = new PMSToolkit.DataObjects.AACNAssessedPartKeys();
 
 			int splitCount = assessedPartList.Count;
 
@@ -143,9 +143,9 @@ namespace PMSToolkit.Mapper
 				aacnSchemaObject.Costs.Assessed[i] = new Part();
 				
 				aacnSchemaObject.Costs.Assessed[i].ACSItemID = 
-					(((IDataItem)assessedPartList[i]).getValue(m_aacnAssessedPartKeys.Costs_Assessed_Part_ACSItemID));
+					(((IDataItem)assessedPartList[i]).getValue(assessedPartKeys.Costs_Assessed_Part_ACSItemID));
 				aacnSchemaObject.Costs.Assessed[i].HourlyRate = 
-					(((IDataItem)assessedPartList[i]).getValue(m_aacnAssessedPartKeys.Costs_Assessed_Part_HourlyRate));
+					(((IDataItem)assessedPartList[i]).getValue(assessedPartKeys.Costs_Assessed_Part_HourlyRate));
 			}
 		}		
 

@@ -17,9 +17,9 @@ namespace PMSToolkit.Mapper
 
 			PMSToolkit.DataObjects.ResponseMessage respMsg = new PMSToolkit.DataObjects.ResponseMessage();
 
-			((IDataItem)respMsg).addValue("message",strXml);
+			respMsg.addValue("message",strXml);
 
-			return (IDataItem)respMsg;
+			return respMsg;
 		}
 
 		private string[] getProviderUpdateStringArgs(IDataItem data)
@@ -42,14 +42,14 @@ namespace PMSToolkit.Mapper
 			string registrationNumber = "";
 			string professionCode = "";
 
-			IList aList = (IList)data.getList(LineItemType.ProviderProfessionLineItem);
+			IList aList = data.getList(LineItemType.ProviderProfessionLineItem);
 
-			PMSToolkit.DataObjects.ProviderProfessionLineItemKeys m_professionKeys = new PMSToolkit.DataObjects.ProviderProfessionLineItemKeys();
+			PMSToolkit.DataObjects.ProviderProfessionLineItemKeys professionKeys = new PMSToolkit.DataObjects.ProviderProfessionLineItemKeys();
 
 			foreach (IDataItem item in aList)
 			{
-				registrationNumber = item.getEncodedValue(m_professionKeys.Provider_Profession_Registration_Number);
-				professionCode = item.getEncodedValue(m_professionKeys.Provider_Profession_Profession_Code);
+				registrationNumber = item.getEncodedValue(professionKeys.Provider_Profession_Registration_Number);
+				professionCode = item.getEncodedValue(professionKeys.Provider_Profession_Profession_Code);
 
 				profList += string.Format("<Profession><RegistrationNumber>{0}</RegistrationNumber>"
 					+ "<ProfessionCode>{1}</ProfessionCode></Profession>", registrationNumber, professionCode);

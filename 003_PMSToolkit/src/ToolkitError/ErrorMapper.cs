@@ -55,7 +55,7 @@ namespace PMSToolkit.ToolkitError
 					
 
                     bool isLineItemError = errorLocationValue.IndexOf('[') == -1 ? false : true;
-                    //Mapping Neveset XPath to PMS Key.                    
+                    //Mapping NeCST XPath to PMS Key.                    
                     String pmsKey = NeCSTXpathErrorMapper.MapNeCSTXpathsToPMSKey(errorLocationValue.Replace("/x:*", documentType).Replace("/x:", "/"),
                         errorMapper, isLineItemError, errorXpath);
                     if (isLineItemError)
@@ -181,7 +181,7 @@ namespace PMSToolkit.ToolkitError
 
 
                     bool isLineItemError = errorLocationValue.IndexOf('[') == -1 ? false : true;
-                    //Mapping Neveset XPath to PMS Key.                    
+                    //Mapping NeCST XPath to PMS Key.                    
                     String pmsKey = NeCSTXpathErrorMapper.MapNeCSTXpathsToPMSKey(errorLocationValue.Replace("/x:*", documentType).Replace("/x:", "/"),
                         errorMapper, isLineItemError, errorXpath);
                     if (isLineItemError)

@@ -65,16 +65,16 @@ namespace PMSToolkit.ToolkitError
 
         internal static String MapNeCSTXpathsToPMSKey(String ocfXpath, Hashtable ocfXpathToPMSKeyMapper, Boolean isLineItemError, String NeCSTXpath)
         {
-            String serachString = ocfXpath;
+            String searchString = ocfXpath;
             if (isLineItemError)
             {
                 Regex regEx = new Regex(@"\[\d+]");
-                serachString = regEx.Replace(ocfXpath, "");
+                searchString = regEx.Replace(ocfXpath, "");
             }
 
-            if (ocfXpathToPMSKeyMapper != null && ocfXpathToPMSKeyMapper.ContainsKey(serachString))
+            if (ocfXpathToPMSKeyMapper != null && ocfXpathToPMSKeyMapper.ContainsKey(searchString))
             {
-                return (String)ocfXpathToPMSKeyMapper[serachString];
+                return (String)ocfXpathToPMSKeyMapper[searchString];
             }
             else
             {

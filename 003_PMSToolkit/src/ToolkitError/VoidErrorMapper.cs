@@ -6,7 +6,7 @@ namespace PMSToolkit.ToolkitError
 {
     class VoidErrorMapper : IErrorMapper
     {
-        #region IMapper Members
+        #region IErrorMapper Members
 
         public IError transform(IDataItem data, string documentType)
         {
