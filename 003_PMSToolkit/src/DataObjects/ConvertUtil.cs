@@ -48,7 +48,7 @@ namespace PMSToolkit.DataObjects
     public static string convertNeCSTDateToNative(string text)
     {
         if(text == "") return("");
-        return(DateTime.ParseExact(text, "yyyyMMdd", (System.IFormatProvider)null).ToString("yyyy-MM-dd"));
+        return(DateTime.ParseExact(text, "yyyyMMdd", null).ToString("yyyy-MM-dd"));
     }
 
     public static string convertNeCSTDateTimeToNative(string text)
@@ -58,7 +58,7 @@ namespace PMSToolkit.DataObjects
         string datePart = text.PadRight(14, '0').Substring(0, 14);
         string offsetPart = text.Length > 14 ? text.Substring(14, (text.Length-14)) : "";
 
-            return(DateTime.ParseExact(datePart, "yyyyMMddHHmmss", (System.IFormatProvider)null).ToString("yyyy-MM-ddTHH:mm:ss") 
+            return(DateTime.ParseExact(datePart, "yyyyMMddHHmmss", null).ToString("yyyy-MM-ddTHH:mm:ss") 
                 + (offsetPart == "" ? "" : offsetPart.Substring(0, offsetPart.Length - 2) + ":" + offsetPart.Substring(offsetPart.Length - 2, 2)));
     }
 

@@ -38,7 +38,6 @@ namespace PMSToolkit.DataObjects
                     key == keys.Claimant_Date_Of_Birth ||
                     key == keys.Applicant_DateOfBirth ||
                     key == keys.Header_DateOfAccident ||
-                    key == keys.Attachments_Received_Date ||
                     key == new OCF9DataExtractResponseKeys().OCF9_Header_DateRevised)
             {
                 return (ConvertUtil.convertNeCSTDateToNative(value));

@@ -10,7 +10,6 @@ namespace PMSToolkit.DataObjects
 	{
 		public FacilityUpdate()
 		{
-			FacilityUpdateKeys keys=new FacilityUpdateKeys();
 		}
 
 

@@ -2,8 +2,6 @@ namespace PMSToolkit.DataObjects
 {
     public class OCF18DataExtractResponseLineItemKeys : DataExtractResponseLineItemKeys
     {
-        private DataExtractResponseLineItemKeys itemKeys = new DataExtractResponseLineItemKeys();
-
         public OCF18DataExtractResponseLineItemKeys()
             : base()
         {

@@ -5,8 +5,8 @@ namespace PMSToolkit.DataObjects
         internal OCF21B()
             : base()
         {
-            OCF21BKeys OCF21BKeys = new OCF21BKeys();
-            this.addPrivateDatum(OCF21BKeys.HCAI_Document_Type, "OCF21B");
+            OCF21BKeys keys = new OCF21BKeys();
+            this.addPrivateDatum(keys.HCAI_Document_Type, "OCF21B");
                         
         }
 

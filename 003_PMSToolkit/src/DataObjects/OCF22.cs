@@ -9,8 +9,8 @@ namespace PMSToolkit.DataObjects
     {
         public OCF22()
 		{
-			OCF22Keys Keys = new OCF22Keys();
-			this.addPrivateDatum(Keys.HCAI_Document_Type, "OCF22");
+			OCF22Keys keys = new OCF22Keys();
+			this.addPrivateDatum(keys.HCAI_Document_Type, "OCF22");
         }
 
         public override bool isValidLineItemType(LineItemType lineItemType)

@@ -4,7 +4,6 @@ namespace PMSToolkit.DataObjects
     {
         public ProviderAdd()
         {
-            ProviderAddKeys key = new ProviderAddKeys();
         }
     }
 
@@ -12,7 +11,6 @@ namespace PMSToolkit.DataObjects
     {
         public ProviderUpdate()
         {
-            ProviderUpdateKeys key = new ProviderUpdateKeys();
         }
     }
 

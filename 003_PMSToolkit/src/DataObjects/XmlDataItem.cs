@@ -339,8 +339,6 @@ namespace PMSToolkit.DataObjects
 
         public IList getList(string listXPath)
         {
-            ListKeys keys = new ListKeys();
-
             XmlNodeList nl = null;
             XmlDataItemList list = new XmlDataItemList();
             try
